@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CALLEZO.d_code;
 using CALLEZO.dir_Set;
-using CALLEZO.dir_shortcut_window;
 
 namespace CALLEZO.dir_TALRATRO
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CALLEZO.d_Data;
 using CALLEZO.d_code;
 
 using System.Drawing;

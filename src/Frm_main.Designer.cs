@@ -1,0 +1,88 @@
+namespace CALLEZO
+{
+    partial class Frm_main
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel_top = new System.Windows.Forms.Panel();
+            this.lbl_user = new System.Windows.Forms.Label();
+            this.panel_fill = new System.Windows.Forms.Panel();
+            this.panel_top.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel_top
+            // 
+            this.panel_top.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.panel_top.Controls.Add(this.lbl_user);
+            this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_top.Location = new System.Drawing.Point(0, 0);
+            this.panel_top.Name = "panel_top";
+            this.panel_top.Size = new System.Drawing.Size(1280, 50);
+            this.panel_top.TabIndex = 0;
+            // 
+            // lbl_user
+            // 
+            this.lbl_user.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbl_user.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbl_user.Location = new System.Drawing.Point(1030, 15);
+            this.lbl_user.Name = "lbl_user";
+            this.lbl_user.Size = new System.Drawing.Size(240, 20);
+            this.lbl_user.TabIndex = 0;
+            this.lbl_user.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // panel_fill
+            // 
+            this.panel_fill.BackColor = System.Drawing.Color.White;
+            this.panel_fill.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_fill.Location = new System.Drawing.Point(0, 50);
+            this.panel_fill.Name = "panel_fill";
+            this.panel_fill.Size = new System.Drawing.Size(1280, 670);
+            this.panel_fill.TabIndex = 1;
+            // 
+            // Frm_main
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1200, 680);
+            this.Controls.Add(this.panel_fill);
+            this.Controls.Add(this.panel_top);
+            this.Name = "Frm_main";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "CALLEZO";
+            this.Load += new System.EventHandler(this.Frm_main_Load);
+            this.panel_top.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel_top;
+        private System.Windows.Forms.Label lbl_user;
+        private System.Windows.Forms.Panel panel_fill;
+    }
+}

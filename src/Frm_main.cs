@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+using CALLEZO.d_code;
+
+namespace CALLEZO
+{
+    /// <summary>
+    /// 主窗口: 顶部按钮切换 panel_fill 中的页面
+    /// </summary>
+    public partial class Frm_main : Form
+    {
+        public Frm_main()
+        {
+            InitializeComponent();
+        }
+
+        private void Frm_main_Load(object sender, EventArgs e)
+        {
+            this.Text = "CALLEZO - " + CStatic.Companytitle;
+            lbl_user.Text = CStatic.Companytitle + "  工号:" + CStatic.uWorkCard;
+        }
+
+        private void setColor(Button btn)
+        {
+            foreach (Control c in panel_top.Controls)
+            {
+                if (c is Button) btn_css.btn_set_def_coler((Button)c);
+            }
+            btn_css.btn_set_Select_coler(btn);
+        }
+
+        private void AddControlsTopanel(Control c)
+        {
+            c.Dock = DockStyle.Fill;//自动填充
+            panel_fill.Controls.Clear();//清空子控件
+            panel_fill.Controls.Add(c);//加载窗体
+        }
+    }
+}
