@@ -9,7 +9,8 @@ CREATE TABLE IF NOT EXISTS tb_branch (
   id INT AUTO_INCREMENT PRIMARY KEY,
   title VARCHAR(100) NOT NULL DEFAULT '',
   tel VARCHAR(50) NOT NULL DEFAULT '',
-  ihq INT NOT NULL DEFAULT 0
+  ihq INT NOT NULL DEFAULT 0,
+  sDepart VARCHAR(500) NOT NULL DEFAULT '-1'
 );
 
 -- 员工 (title 登录名, workcard 工号, qx 权限列表, token 登录令牌)
@@ -21,7 +22,66 @@ CREATE TABLE IF NOT EXISTS tb_worker (
   workcard VARCHAR(50) NOT NULL DEFAULT '',
   qx TEXT,
   ibranch INT NOT NULL DEFAULT 0,
-  token VARCHAR(64) NOT NULL DEFAULT ''
+  token VARCHAR(64) NOT NULL DEFAULT '',
+  ipwd INT NOT NULL DEFAULT 0,
+  iusername INT NOT NULL DEFAULT 0,
+  ipost INT NOT NULL DEFAULT 0,
+  itm INT NOT NULL DEFAULT 0,
+  isex INT NOT NULL DEFAULT 1,
+  ibirth INT NOT NULL DEFAULT 0,
+  dbirth DATE NOT NULL DEFAULT '2000-01-01',
+  tel VARCHAR(50) NOT NULL DEFAULT '',
+  cont TEXT,
+  iworking INT NOT NULL DEFAULT 1,
+  iactive INT NOT NULL DEFAULT 0,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 岗位 (tb_branch.sDepart: 门店使用的岗位id列表)
+CREATE TABLE IF NOT EXISTS tb_Department (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+-- 行业分类
+CREATE TABLE IF NOT EXISTS tb_branch_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+-- 公告 (iapp 显示到移动端)
+CREATE TABLE IF NOT EXISTS tb_notice (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  title VARCHAR(200) NOT NULL DEFAULT '',
+  cont TEXT,
+  iapp INT NOT NULL DEFAULT 0,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 活动 (pic 头部图片, pic1..pic3 内容图片, iwechat 显示在消费端, igold 积分)
+CREATE TABLE IF NOT EXISTS tb_act (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  ihyclass INT NOT NULL DEFAULT 0,
+  iwechat INT NOT NULL DEFAULT 0,
+  istatus INT NOT NULL DEFAULT 0,
+  sdate DATETIME NOT NULL,
+  edate DATETIME NOT NULL,
+  title VARCHAR(200) NOT NULL DEFAULT '',
+  cont TEXT,
+  pic VARCHAR(100) NOT NULL DEFAULT '',
+  pic1 VARCHAR(100) NOT NULL DEFAULT '',
+  pic2 VARCHAR(100) NOT NULL DEFAULT '',
+  pic3 VARCHAR(100) NOT NULL DEFAULT '',
+  igold INT NOT NULL DEFAULT 0,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
 );
 
 -- 基础数据: sid 1 公告类别, 2 活动类别, 4 支付方式
@@ -38,10 +98,14 @@ CREATE TABLE IF NOT EXISTS mb_prt (
   cont TEXT
 );
 
-INSERT IGNORE INTO tb_branch (id, title, tel, ihq) VALUES (1, 'CALLEZO总店', '020-88886666', 0);
+INSERT IGNORE INTO tb_branch (id, title, tel, ihq, sDepart) VALUES (1, 'CALLEZO总店', '020-88886666', 0, '0,1,2,3');
 
-INSERT IGNORE INTO tb_worker (id, title, pwd, username, workcard, qx, ibranch) VALUES
-(1, 'admin', '123456', '管理员', '1001',
+INSERT IGNORE INTO tb_Department (id, title) VALUES (1, '店长'), (2, '美容师'), (3, '前台'), (4, '顾问');
+
+INSERT IGNORE INTO tb_branch_class (id, title) VALUES (1, '美容'), (2, '美发'), (3, '美甲'), (4, '养生');
+
+INSERT IGNORE INTO tb_worker (id, title, pwd, username, workcard, ipost, qx, ibranch) VALUES
+(1, 'admin', '123456', '管理员', '1001', 1,
  '0,101,102,103,104,105,106,107,108,109,201,202,204,205,206,207,208,301,302,303,401,402,403,404,407,501,502,503,504,505,506,507,514,515,516,517,518,519,601,603,604,605,606,701,702,703,704,705,706,707,708,801,802,803,804,805,806,901,902,903,928,929,930,931,-8',
  1);
 

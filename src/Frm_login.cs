@@ -20,9 +20,9 @@ namespace CALLEZO
         private void btn_login_Click(object sender, EventArgs e)
         {
             string _title = EscapeSql(CStatic.GetStr(ui_title.Text));
-            string _pwd = EscapeSql(ui_pwd.Text);
+            string _pwd = EscapeSql(CStatic.GetStr(ui_pwd.Text));
             string _sql = "select a.id,a.qx,a.workcard,a.ibranch,b.ihq,b.title from tb_worker as a left join tb_branch as b on a.ibranch=b.id "
-                + "where (a.title='" + _title + "' or a.workcard='" + _title + "') and a.pwd='" + _pwd + "' limit 1";
+                + "where (a.title='" + _title + "' or a.workcard='" + _title + "') and a.pwd='" + _pwd + "' and a.idel=0 limit 1";
             string[] _dr = mycg.GetDataReader(_sql).Split('#');
             if (_dr[0] != "1")
             {

@@ -30,6 +30,7 @@ namespace CALLEZO
         {
             this.panel_top = new System.Windows.Forms.Panel();
             this.lbl_user = new System.Windows.Forms.Label();
+            this.btn_oa = new System.Windows.Forms.Button();
             this.panel_fill = new System.Windows.Forms.Panel();
             this.panel_top.SuspendLayout();
             this.SuspendLayout();
@@ -37,6 +38,7 @@ namespace CALLEZO
             // panel_top
             // 
             this.panel_top.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.panel_top.Controls.Add(this.btn_oa);
             this.panel_top.Controls.Add(this.lbl_user);
             this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_top.Location = new System.Drawing.Point(0, 0);
@@ -53,6 +55,21 @@ namespace CALLEZO
             this.lbl_user.Size = new System.Drawing.Size(240, 20);
             this.lbl_user.TabIndex = 0;
             this.lbl_user.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // btn_oa
+            // 
+            this.btn_oa.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_oa.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_oa.FlatAppearance.BorderSize = 0;
+            this.btn_oa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_oa.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_oa.Location = new System.Drawing.Point(10, 9);
+            this.btn_oa.Name = "btn_oa";
+            this.btn_oa.Size = new System.Drawing.Size(100, 33);
+            this.btn_oa.TabIndex = 1;
+            this.btn_oa.Text = "办公OA";
+            this.btn_oa.UseVisualStyleBackColor = false;
+            this.btn_oa.Click += new System.EventHandler(this.btn_oa_Click);
             // 
             // panel_fill
             // 
@@ -83,6 +100,7 @@ namespace CALLEZO
 
         private System.Windows.Forms.Panel panel_top;
         private System.Windows.Forms.Label lbl_user;
+        private System.Windows.Forms.Button btn_oa;
         private System.Windows.Forms.Panel panel_fill;
     }
 }

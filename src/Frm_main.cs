@@ -29,6 +29,12 @@ namespace CALLEZO
             btn_css.btn_set_Select_coler(btn);
         }
 
+        private void btn_oa_Click(object sender, EventArgs e)
+        {
+            setColor(btn_oa);
+            AddControlsTopanel(new dir_OA.UCOA_index());
+        }
+
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;//自动填充

@@ -7,7 +7,7 @@ namespace CALLEZO.d_code
     {
         public static void get_worker()
         {
-            CStatic.b_worker = new CGlobal().GetTable("select id,username as a,concat(workcard,' ',username) as b from tb_worker where ibranch=" + CStatic.uBranch + " order by workcard");
+            CStatic.b_worker = new CGlobal().GetTable("select id,username as a,concat(workcard,' ',username) as b from tb_worker where idel=0 and ibranch=" + CStatic.uBranch + " order by workcard");
         }
     }
 }

@@ -1,0 +1,70 @@
+// Stand-in: shared by the web-service stand-ins in stubs/ws. The vendor's SOAP server cannot be had, so each
+// stand-in web method does the server's work on the same MariaDB database through these helpers.
+using System;
+using System.Configuration;
+using System.Data;
+using CALLEZO.d_code;
+using MySqlConnector;
+using Newtonsoft.Json;
+
+namespace CALLEZO.ws_server
+{
+    internal static class Db
+    {
+        public const int PageSize = 15;
+
+        static MySqlCommand Command(MySqlConnection conn, string sql, object[] args)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql, conn);
+            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            return cmd;
+        }
+
+        /// <summary>Rows of sql; its parameters are @p0, @p1, ... in the order of args.</summary>
+        public static DataTable Table(string sql, params object[] args)
+        {
+            using (MySqlConnection conn = new MySqlConnection(CGlobal.ConnStr))
+            using (MySqlDataAdapter da = new MySqlDataAdapter(Command(conn, sql, args)))
+            {
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
+        /// <summary>Runs a write; answers the new id for an insert, else the rows changed.</summary>
+        public static long Exec(string sql, params object[] args)
+        {
+            using (MySqlConnection conn = new MySqlConnection(CGlobal.ConnStr))
+            using (MySqlCommand cmd = Command(conn, sql, args))
+            {
+                conn.Open();
+                int n = cmd.ExecuteNonQuery();
+                return cmd.LastInsertedId > 0 ? cmd.LastInsertedId : n;
+            }
+        }
+
+        /// <summary>The worker (id, ibranch) that holds the token, or null.</summary>
+        public static DataRow Worker(string token)
+        {
+            DataTable dt = Table("select id,ibranch from tb_worker where token=@p0 and token<>'' and idel=0", token ?? "");
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
+        }
+
+        /// <summary>One page of "select columns from rest" as json#pagesize#pagecount#total#label.</summary>
+        public static string Page(string columns, string rest, int page, string label, params object[] args)
+        {
+            int total = Convert.ToInt32(Table("select count(*) from " + rest, args).Rows[0][0]);
+            int pages = Math.Max(1, (total + PageSize - 1) / PageSize);
+            if (page < 1) page = 1;
+            DataTable dt = Table("select " + columns + " from " + rest + " limit " + ((page - 1) * PageSize) + "," + PageSize, args);
+            return JsonConvert.SerializeObject(dt) + "#" + PageSize + "#" + pages + "#" + total + "#" + label;
+        }
+
+        /// <summary>The upload folder shared by the stand-ins.</summary>
+        public static string UploadPath
+        {
+            get { return ConfigurationManager.AppSettings["UploadPath"]; }
+        }
+    }
+}
