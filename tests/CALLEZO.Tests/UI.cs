@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CALLEZO.Tests
 {
-    /// <summary>Drives the real screens: finds controls, answers the modal boxes they open, logs in.</summary>
+    /// <summary>Drives the real screens: finds controls, answers the modal forms they open, logs in.</summary>
     static class UI
     {
         public static T Find<T>(Control root, string name) where T : Control
@@ -17,22 +17,70 @@ namespace CALLEZO.Tests
             return (T)root.Controls.Find(name, true)[0];
         }
 
-        /// <summary>Runs act; every modal form it opens is read (message box text, else caption) and closed with answer.</summary>
-        public static List<string> Modal(Action act, DialogResult answer = DialogResult.OK)
+        public static void Click(Control root, string name)
+        {
+            Find<Button>(root, name).PerformClick();
+        }
+
+        /// <summary>Picks the item whose value is value, as a user does in the list.</summary>
+        public static void Pick(Control root, string name, string value)
+        {
+            Find<ComponentFactory.Krypton.Toolkit.KryptonComboBox>(root, name).SelectedValue = value;
+        }
+
+        /// <summary>Clicks the cell (a "查看" button) of the grid as a user does.</summary>
+        public static void ClickCell(DataGridView g, int row, string col)
+        {
+            g.CurrentCell = g.Rows[row].Cells[col];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns[col].Index, row) });
+        }
+
+        /// <summary>Index of the first row whose column col shows value, or -1.</summary>
+        public static int Row(DataGridView g, string col, string value)
+        {
+            for (int i = 0; i < g.Rows.Count; i++)
+                if (Convert.ToString(g.Rows[i].Cells[col].Value) == value) return i;
+            return -1;
+        }
+
+        /// <summary>
+        /// Runs act. Each message box it opens is read and answered (Yes or OK); each other modal form is handed
+        /// to the next step (posted, so that the timer goes on answering the boxes the step opens), then closed if left open. Answers the texts seen, in order.
+        /// </summary>
+        public static List<string> Modal(Action act, params Action<Form>[] steps)
         {
             List<string> seen = new List<string>();
-            List<Form> before = new List<Form>();
-            foreach (Form f in Application.OpenForms) before.Add(f);
-            Timer t = new Timer { Interval = 100 };
+            HashSet<Form> handled = new HashSet<Form>();
+            foreach (Form f in Application.OpenForms) handled.Add(f);
+            int next = 0;
+            Timer t = new Timer { Interval = 50 };
             t.Tick += delegate
             {
-                foreach (Form f in new List<Form>(OpenForms()))
+                List<Form> open = new List<Form>();
+                foreach (Form f in Application.OpenForms) open.Add(f);
+                foreach (Form f in open)
                 {
-                    if (before.Contains(f) || !f.Modal) continue;
-                    FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    seen.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
-                    f.DialogResult = answer;
-                    f.Close();
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (handled.Contains(f) || !f.Visible || (text == null && !f.Modal)) continue;
+                    handled.Add(f);
+                    if (text != null)
+                    {
+                        seen.Add((string)text.GetValue(f));
+                        object buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        f.DialogResult = (MessageBoxButtons)buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+                        f.Close();
+                    }
+                    else
+                    {
+                        seen.Add(f.Text);
+                        Action<Form> step = next < steps.Length ? steps[next++] : null;
+                        f.BeginInvoke((Action)delegate
+                        {
+                            if (step != null) step(f);
+                            if (f.Visible) f.Close();
+                        });
+                    }
                 }
             };
             t.Start();
@@ -41,24 +89,55 @@ namespace CALLEZO.Tests
             return seen;
         }
 
-        static IEnumerable<Form> OpenForms()
+        /// <summary>Chooses path in the file dialog form and opens it.</summary>
+        public static void PickFile(Form dialog, string path)
         {
-            List<Form> l = new List<Form>();
-            foreach (Form f in Application.OpenForms) l.Add(f);
-            return l;
+            foreach (Control c in All(dialog))
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path;
+            foreach (Control c in All(dialog))
+                if (c is Button && c.Text == "Open") { ((Button)c).PerformClick(); return; }
         }
 
-        /// <summary>Logs the seeded worker in through the login form.</summary>
-        public static void Login()
+        static IEnumerable<Control> All(Control root)
         {
-            if (CStatic.uId != 0) return;
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>Logs in through the login form.</summary>
+        public static void Login(string name = "admin", string pwd = "123456")
+        {
             using (Frm_login f = new Frm_login())
             {
                 f.Show();
-                Find<TextBox>(f, "ui_title").Text = "admin";
-                Find<TextBox>(f, "ui_pwd").Text = "123456";
-                Find<Button>(f, "btn_login").PerformClick();
+                Find<TextBox>(f, "ui_title").Text = name;
+                Find<TextBox>(f, "ui_pwd").Text = pwd;
+                Click(f, "btn_login");
             }
+        }
+
+        /// <summary>Logs the seeded worker in and opens the main window on the entry button.</summary>
+        public static Frm_main Main(string entry)
+        {
+            Login();
+            Frm_main main = new Frm_main();
+            main.Show();
+            Click(main, entry);
+            return main;
+        }
+
+        /// <summary>A text that no earlier run has used, to find the rows a test makes.</summary>
+        public static string Tag()
+        {
+            return DateTime.Now.ToString("MMddHHmmssfff");
+        }
+
+        public static string Sql(string sql)
+        {
+            return new CGlobal().GetDataReader(sql);
         }
     }
 }

@@ -167,6 +167,7 @@ namespace CALLEZO.dir_OA
         private void btn_select_Click(object sender, EventArgs e)
         {
             _getnum = 1;
+            index_page.SelectedValue = "1";
             getlist();
         }
 
