@@ -98,6 +98,121 @@ CREATE TABLE IF NOT EXISTS mb_prt (
   cont TEXT
 );
 
+-- 会员类型
+CREATE TABLE IF NOT EXISTS tb_mem_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT '',
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 会员 (cardclass: tb_mem_class.id, 0 潜客, -1 黑名单, -2 过期; iservice 顾问; iprice 储值余额)
+CREATE TABLE IF NOT EXISTS member (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT '',
+  card VARCHAR(50) NOT NULL DEFAULT '',
+  tel VARCHAR(50) NOT NULL DEFAULT '',
+  cardclass INT NOT NULL DEFAULT 0,
+  iservice INT NOT NULL DEFAULT 0,
+  isex INT NOT NULL DEFAULT 2,
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  cont TEXT,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 会员卡充值 (iprice 充值金额, ipricermb 实际支付, ipay 支付方式, isaler 业务员, itc 提成, iadmin 最后操作人)
+CREATE TABLE IF NOT EXISTS card_recharge (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ipricermb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  rechargetime DATETIME NOT NULL,
+  ipay INT NOT NULL DEFAULT 0,
+  isaler INT NOT NULL DEFAULT 0,
+  itc DECIMAL(12,2) NOT NULL DEFAULT 0,
+  cont TEXT,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 次卡类型 (inum 次数, iprice 价格)
+CREATE TABLE IF NOT EXISTS card_ci_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT '',
+  inum INT NOT NULL DEFAULT 0,
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 次卡办理 (iadd 购买次数, iuse 已用次数, imkb 订单来源 1 盟客宝)
+CREATE TABLE IF NOT EXISTS card_ci (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  iadd INT NOT NULL DEFAULT 0,
+  iuse INT NOT NULL DEFAULT 0,
+  ipricermb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  icard DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ipay INT NOT NULL DEFAULT 0,
+  isaler INT NOT NULL DEFAULT 0,
+  itc DECIMAL(12,2) NOT NULL DEFAULT 0,
+  isalerb INT NOT NULL DEFAULT 0,
+  itcb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  paytime DATETIME NOT NULL,
+  imkb INT NOT NULL DEFAULT 0,
+  cont TEXT,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 时卡类型 (idays 天数, iprice 价格)
+CREATE TABLE IF NOT EXISTS card_time_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT '',
+  idays INT NOT NULL DEFAULT 0,
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 时卡办理 (sdate..edate 有效期)
+CREATE TABLE IF NOT EXISTS card_time (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  sdate DATETIME NOT NULL,
+  edate DATETIME NOT NULL,
+  ipricermb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ipay INT NOT NULL DEFAULT 0,
+  isaler INT NOT NULL DEFAULT 0,
+  itc DECIMAL(12,2) NOT NULL DEFAULT 0,
+  paytime DATETIME NOT NULL,
+  cont TEXT,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 服务消费 (ipayclass 4 次卡: ipayclass_ci 次卡办理id, ipay_ci 消费次数)
+CREATE TABLE IF NOT EXISTS tb_sale_show (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  ipayclass INT NOT NULL DEFAULT 0,
+  ipayclass_ci INT NOT NULL DEFAULT 0,
+  ipay_ci DECIMAL(12,2) NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
 INSERT IGNORE INTO tb_branch (id, title, tel, ihq, sDepart) VALUES (1, 'CALLEZO总店', '020-88886666', 0, '0,1,2,3');
 
 INSERT IGNORE INTO tb_Department (id, title) VALUES (1, '店长'), (2, '美容师'), (3, '前台'), (4, '顾问');
@@ -116,3 +231,9 @@ INSERT IGNORE INTO tb_base (id, title, sid) VALUES
 
 INSERT IGNORE INTO mb_prt (id, title, cont) VALUES
 (5, '次卡消费小票', '\r\n\t{店名称}\r\n--------------------------\r\n姓名：{姓名}[{会员卡号}]\r\n\r\n项目：{服务项目}\r\n\r\n本次消费：{本次} 次\r\n剩余次数：{剩课数}\r\n \r\n--------------------------\r\n操作员：{操作员}\r\n打印时间：{时间}\r\n客户签名：\r\n\r\n\r\n\r\n门店电话：{电话}\r\n**************************\r\n请您妥善保管！\r\n\r\n\r\n');
+
+INSERT IGNORE INTO tb_mem_class (id, ibranch, title) VALUES (1, 1, '普通会员'), (2, 1, 'VIP会员');
+
+INSERT IGNORE INTO card_ci_class (id, ibranch, title, inum, iprice) VALUES (1, 1, '面部护理10次卡', 10, 1280), (2, 1, '肩颈按摩20次卡', 20, 1980);
+
+INSERT IGNORE INTO card_time_class (id, ibranch, title, idays, iprice) VALUES (1, 1, '美容月卡', 30, 888), (2, 1, '养生年卡', 365, 6800);

@@ -31,6 +31,7 @@ namespace CALLEZO
             this.panel_top = new System.Windows.Forms.Panel();
             this.lbl_user = new System.Windows.Forms.Label();
             this.btn_oa = new System.Windows.Forms.Button();
+            this.btn_card = new System.Windows.Forms.Button();
             this.panel_fill = new System.Windows.Forms.Panel();
             this.panel_top.SuspendLayout();
             this.SuspendLayout();
@@ -39,6 +40,7 @@ namespace CALLEZO
             // 
             this.panel_top.BackColor = System.Drawing.Color.WhiteSmoke;
             this.panel_top.Controls.Add(this.btn_oa);
+            this.panel_top.Controls.Add(this.btn_card);
             this.panel_top.Controls.Add(this.lbl_user);
             this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_top.Location = new System.Drawing.Point(0, 0);
@@ -71,6 +73,21 @@ namespace CALLEZO
             this.btn_oa.UseVisualStyleBackColor = false;
             this.btn_oa.Click += new System.EventHandler(this.btn_oa_Click);
             // 
+            // btn_card
+            // 
+            this.btn_card.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_card.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_card.FlatAppearance.BorderSize = 0;
+            this.btn_card.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_card.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_card.Location = new System.Drawing.Point(115, 9);
+            this.btn_card.Name = "btn_card";
+            this.btn_card.Size = new System.Drawing.Size(100, 33);
+            this.btn_card.TabIndex = 2;
+            this.btn_card.Text = "会员卡";
+            this.btn_card.UseVisualStyleBackColor = false;
+            this.btn_card.Click += new System.EventHandler(this.btn_card_Click);
+            // 
             // panel_fill
             // 
             this.panel_fill.BackColor = System.Drawing.Color.White;
@@ -101,6 +118,7 @@ namespace CALLEZO
         private System.Windows.Forms.Panel panel_top;
         private System.Windows.Forms.Label lbl_user;
         private System.Windows.Forms.Button btn_oa;
+        private System.Windows.Forms.Button btn_card;
         private System.Windows.Forms.Panel panel_fill;
     }
 }

@@ -35,6 +35,12 @@ namespace CALLEZO
             AddControlsTopanel(new dir_OA.UCOA_index());
         }
 
+        private void btn_card_Click(object sender, EventArgs e)
+        {
+            setColor(btn_card);
+            AddControlsTopanel(new dir_Card.UCCard_index());
+        }
+
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;//自动填充

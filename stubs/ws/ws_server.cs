@@ -51,14 +51,14 @@ namespace CALLEZO.ws_server
             return dt.Rows.Count == 0 ? null : dt.Rows[0];
         }
 
-        /// <summary>One page of "select columns from rest" as json#pagesize#pagecount#total#label.</summary>
+        /// <summary>One page of "select columns from rest" as json#pagesize#pagecount#total#label ({0} in label: the total).</summary>
         public static string Page(string columns, string rest, int page, string label, params object[] args)
         {
             int total = Convert.ToInt32(Table("select count(*) from " + rest, args).Rows[0][0]);
             int pages = Math.Max(1, (total + PageSize - 1) / PageSize);
             if (page < 1) page = 1;
             DataTable dt = Table("select " + columns + " from " + rest + " limit " + ((page - 1) * PageSize) + "," + PageSize, args);
-            return JsonConvert.SerializeObject(dt) + "#" + PageSize + "#" + pages + "#" + total + "#" + label;
+            return JsonConvert.SerializeObject(dt) + "#" + PageSize + "#" + pages + "#" + total + "#" + string.Format(label, total);
         }
 
         /// <summary>The upload folder shared by the stand-ins.</summary>

@@ -52,7 +52,7 @@ namespace CALLEZO.dir_Card
             try { ui_paytime.Value = DateTime.Parse(_drr[6]); } catch { }
             try { ui_iprice_rmb.Text = CStatic.GetStr(_drr[7]); } catch { }
             try { ui_tc.Text = CStatic.GetStr(_drr[8]); } catch { }
-            try { ui_ipay.Text = CStatic.GetStr(_drr[9]); } catch { }
+            try { ui_ipay.SelectedValue = CStatic.GetStr(_drr[9]); } catch { }
             try { ui_saler.SelectedValue = CStatic.GetStr(_drr[10]); } catch { }
             try { ui_cont.Text = CStatic.GetStr(_drr[11]); } catch { }
             try { label3.Text = CStatic.GetStr(_drr[12]); } catch { }

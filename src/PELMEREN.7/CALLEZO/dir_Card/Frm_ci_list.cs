@@ -99,6 +99,7 @@ namespace CALLEZO.dir_Card
         private void kryptonButton1_Click(object sender, EventArgs e)
         {
             _getnum = 1;
+            index_page.SelectedValue = "1";
             getlist();
         }
 
@@ -308,7 +309,7 @@ namespace CALLEZO.dir_Card
                         _ic1 = CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
                     }
                     catch { }
-                    Frm_ci_sale_list frm = new Frm_ci_sale_list(_ic1);
+                    dir_Sale.Frm_sale_ci_list frm = new dir_Sale.Frm_sale_ci_list(_ic1);
                     frm.ShowDialog();
                 }
             }

@@ -1,0 +1,118 @@
+using System;
+using System.Windows.Forms;
+using CALLEZO.d_code;
+
+namespace CALLEZO.dir_CC
+{
+    public partial class Frm_si_add : Form
+    {
+        int _mid;
+        CGlobal mycg = new CGlobal();
+        ws_mem.ws_mem mymem = new ws_mem.ws_mem();
+        public Frm_si_add(int _mid2)
+        {
+            InitializeComponent();
+            _mid = _mid2;
+        }
+
+        private void Frm_si_add_Load(object sender, EventArgs e)
+        {
+            ui_ipay.DataSource = CStatic._GetNewDataTable(CStatic.b_base, "sid=4");
+            ui_ipay.ValueMember = "id";
+            ui_ipay.DisplayMember = "title";
+            ui_saler.DataSource = CStatic.b_worker.Copy();
+            ui_saler.ValueMember = "id";
+            ui_saler.DisplayMember = "a";
+            ui_sdate.Value = DateTime.Now.Date;
+            ui_class.DataSource = mycg.GetTable("select id,title,idays,iprice from card_time_class where idel=0 and ibranch=" + CStatic.uBranch.ToString());
+            ui_class.DisplayMember = "title";
+            ui_class.ValueMember = "id";
+            if (_mid > 0)
+            {
+                getmem("a.id=" + _mid.ToString());
+                ui_card.ReadOnly = true;
+                btn_find.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// 读取会员
+        /// </summary>
+        private void getmem(string where)
+        {
+            string[] r = mycg.GetDataReader("select a.id,a.title,a.card,a.tel,a.iprice from member as a where a.idel=0 and a.ibranch=" + CStatic.uBranch.ToString() + " and " + where).Split('#');
+            if (r[0] != "1")
+            {
+                MessageBox.Show("没有找到此卡号的会员.", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            _mid = CStatic.GetInt(r[1]);
+            ui_card.Text = r[3];
+            lbl_mem.Text = "姓名：" + r[2] + "    电话：" + r[4] + "    储值余额：" + r[5];
+        }
+
+        private void btn_find_Click(object sender, EventArgs e)
+        {
+            _mid = 0;
+            lbl_mem.Text = "";
+            getmem("a.card='" + CStatic.GetStr(ui_card.Text).Replace("\\", "\\\\").Replace("'", "''") + "'");
+        }
+
+        /// <summary>
+        /// 时卡类型的默认有效期和价格
+        /// </summary>
+        private void ui_class_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            System.Data.DataRowView r = ui_class.SelectedItem as System.Data.DataRowView;
+            if (r != null)
+            {
+                ui_edate.Value = ui_sdate.Value.AddDays(CStatic.GetInt(r["idays"].ToString()));
+                ui_iprice_rmb.Text = r["iprice"].ToString();
+            }
+        }
+
+        private void btn_add_Click(object sender, EventArgs e)
+        {
+            if (_mid == 0)
+            {
+                MessageBox.Show("请先确认需要操作的客户！", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                ui_card.Focus();
+                return;
+            }
+            int _isaler = 0, _ipay = 0;
+            try { _isaler = CStatic.GetInt(ui_saler.SelectedValue.ToString()); }
+            catch { }
+            try { _ipay = CStatic.GetInt(ui_ipay.SelectedValue.ToString()); }
+            catch { }
+            int _iclass = 0;
+            try { _iclass = CStatic.GetInt(ui_class.SelectedValue.ToString()); }
+            catch { }
+            float _iprice_rmb = CStatic.GetFloat(ui_iprice_rmb.Text.ToString());
+            float _tc = CStatic.GetFloat(ui_tc.Text.ToString());
+            string _cont = CStatic.GetStr(ui_cont.Text.ToString());
+            if (_iclass == 0)
+            {
+                MessageBox.Show("请选择时卡类型.  ", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (ui_edate.Value < ui_sdate.Value)
+            {
+                MessageBox.Show("请确认有效期.  ", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            string _sqlxx = _mid.ToString() + "#" + _iclass.ToString() + "#" + ui_sdate.Value.ToString("yyyy-MM-dd") + "#" + ui_edate.Value.ToString("yyyy-MM-dd 23:59:59")
+                + "#" + _iprice_rmb.ToString() + "#" + _ipay.ToString() + "#" + _isaler.ToString() + "#" + _tc.ToString() + "#" + _cont;
+            string _re = mymem.re_time_add(CStatic.uToken.ToString(), DES.EncryptDES(_sqlxx, "KEY_HERE"));
+            if (_re == "1")
+            {
+                MessageBox.Show("操作完毕", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            else
+            {
+                MessageBox.Show(_re, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CALLEZO.d_code;
+using Newtonsoft.Json;
+
+namespace CALLEZO.dir_Card
+{
+    /// <summary>
+    /// 卡充值列表
+    /// </summary>
+    public partial class Frm_card_open_list : Form
+    {
+        int _imidload = 0;
+        int _tc_list = 0;
+        int _tc_isaler = 0;
+        DateTime _tc_ds = DateTime.Now;
+        DateTime _tc_de = DateTime.Now;
+        ws_mem.ws_mem mymem = new ws_mem.ws_mem();
+        int _getnum = 1;
+        int _icib = 0;
+
+        public Frm_card_open_list(int _iidd, int _itc_list2, int _isaler2, string _saler2, DateTime _ds2, DateTime _de2)
+        {
+            InitializeComponent();
+            _imidload = _iidd;
+            _tc_list = _itc_list2;
+            _tc_isaler = _isaler2;
+            _tc_ds = _ds2;
+            _tc_de = _de2;
+        }
+
+        private void Frm_card_open_list_Load(object sender, EventArgs e)
+        {
+            DataTable _dw = CStatic.b_worker.Copy();
+            _dw.Rows.Add("0", "请选择");
+            s_worker.DataSource = _dw;
+            s_worker.DisplayMember = "a";
+            s_worker.ValueMember = "id";
+            s_worker.SelectedValue = "0";
+
+            s_ds.Value = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01"));
+            s_de.Value = DateTime.Now.AddDays(1);
+
+            DataTable _dp = CStatic._GetNewDataTable(CStatic.b_base, "sid=4");
+            _dp.Rows.Add("0", "请选择");
+            s_pay.DataSource = _dp;
+            s_pay.DisplayMember = "title";
+            s_pay.ValueMember = "id";
+            s_pay.SelectedValue = "0";
+
+            if (_imidload > 0)
+            {
+                s_memid.Text = _imidload.ToString();
+                s_ds.Value = DateTime.Parse("1900-1-1");
+            }
+            else if (_tc_list == 1)
+            {
+                s_worker.SelectedValue = _tc_isaler;
+                s_ds.Value = _tc_ds;
+                s_de.Value = _tc_de;
+            }
+            _getnum = 1;
+            getlist();
+        }
+
+        private void getlist()
+        {
+            int ic = 0, isy = 0;
+            try { ic = CStatic.GetInt(s_pay.SelectedValue.ToString()); }
+            catch { }
+            try { isy = CStatic.GetInt(s_worker.SelectedValue.ToString()); }
+            catch { }
+            string sb = s_ds.Value.ToString("yyyy-MM-dd HH:mm:ss") + "#" + s_de.Value.ToString("yyyy-MM-dd HH:mm:ss") + "#" + ic.ToString() + "#" + isy.ToString()
+                + "#" + CStatic.GetStr(s_key.Text.ToString()) + "#" + CStatic.GetInt(s_memid.Text.ToString()).ToString();
+            int _i = 1;
+            try { _i = CStatic.GetInt(index_page.SelectedValue.ToString()); }
+            catch { }
+            if (_i == 0) { _i = 1; }
+            _icib = 0;
+            mymem.get_cardopen_listCompleted += new ws_mem.get_cardopen_listCompletedEventHandler(mymem_get_cardopen_listCompleted);
+            mymem.get_cardopen_listAsync(CStatic.uToken.ToString(), DES.EncryptDES(sb, "KEY_HERE"), _i.ToString());
+        }
+
+        void mymem_get_cardopen_listCompleted(object sender, ws_mem.get_cardopen_listCompletedEventArgs e)
+        {
+            if (_icib != 0) return;
+            _icib = 1;
+            string _sbs = "0";
+            try { _sbs = CStatic.GetStr(e.Result); }
+            catch { }
+            string[] _r = _sbs.Split('#');
+            if (_sbs.Length <= 10 || _r[0].Length <= 3)
+            {
+                index_page.DataSource = null;
+                dataGridView1.DataSource = null;
+                return;
+            }
+            dataGridView1.Columns.Clear();
+            dataGridView1.DataSource = JsonConvert.DeserializeObject<DataTable>(_r[0]);
+            dataGridView1.Columns["a"].HeaderText = "姓名";
+            dataGridView1.Columns["b"].HeaderText = "卡号";
+            dataGridView1.Columns["c"].HeaderText = "电话";
+            dataGridView1.Columns["d"].HeaderText = "充值金额";
+            dataGridView1.Columns["e"].HeaderText = "实际支付";
+            dataGridView1.Columns["f"].HeaderText = "支付方式";
+            dataGridView1.Columns["g"].HeaderText = "充值时间";
+            dataGridView1.Columns["h"].HeaderText = "业务员";
+            dataGridView1.Columns["i"].HeaderText = "提成";
+            dataGridView1.Columns["h"].Visible = s_ishowtc.Checked;
+            dataGridView1.Columns["i"].Visible = s_ishowtc.Checked;
+            if (_getnum == 1)
+            {
+                lbl_count.Text = _r[4];
+                DataTable _tb = new DataTable();
+                _tb.Columns.Add("ID", typeof(int));
+                _tb.Columns.Add("Title", typeof(string));
+                for (int _x = 1; _x <= CStatic.GetInt(_r[2]); _x++)
+                {
+                    _tb.Rows.Add(_x, "第 " + _x.ToString() + " 页");
+                }
+                index_page.DataSource = _tb;
+                index_page.DisplayMember = "title";
+                index_page.ValueMember = "id";
+                index_page.SelectedValue = "1";
+            }
+            DataGridViewButtonColumn column2 = new DataGridViewButtonColumn();
+            column2.HeaderText = "详细";
+            column2.Text = "查看";
+            column2.Name = "btn_cc";
+            column2.UseColumnTextForButtonValue = true;
+            dataGridView1.Columns.AddRange(column2);
+            dataGridView1.Columns["btn_cc"].Width = 80;
+        }
+
+        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && dataGridView1.Columns[e.ColumnIndex].Name == "btn_cc")
+            {
+                int _ic1 = 0;
+                try { _ic1 = CStatic.GetInt(dataGridView1.Rows[e.RowIndex].Cells["ID"].Value.ToString()); }
+                catch { }
+                Frm_card_open_up frm = new Frm_card_open_up(_ic1);
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    _getnum = 1;
+                    getlist();
+                }
+            }
+        }
+
+        private void kryptonButton1_Click(object sender, EventArgs e)
+        {
+            _getnum = 1;
+            index_page.SelectedValue = "1";
+            getlist();
+        }
+
+        private void kryptonButton2_Click(object sender, EventArgs e)
+        {
+            _getnum = 0;
+            getlist();
+        }
+
+        private void index_pageright_Click(object sender, EventArgs e)
+        {
+            _getnum = 0;
+            int _x = 0;
+            try { _x = CStatic.GetInt(index_page.SelectedValue.ToString()); }
+            catch { }
+            if (_x < index_page.Items.Count)
+            {
+                index_page.SelectedValue = (_x + 1).ToString();
+            }
+            getlist();
+        }
+
+        private void index_pageleft_Click(object sender, EventArgs e)
+        {
+            _getnum = 0;
+            int _x = 0;
+            try { _x = CStatic.GetInt(index_page.SelectedValue.ToString()); }
+            catch { }
+            if (_x > 1)
+            {
+                index_page.SelectedValue = (_x - 1).ToString();
+            }
+            getlist();
+        }
+    }
+}
