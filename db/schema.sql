@@ -149,14 +149,13 @@ CREATE TABLE IF NOT EXISTS card_ci_class (
   idel INT NOT NULL DEFAULT 0
 );
 
--- 次卡办理 (iadd 购买次数, iuse 已用次数, imkb 订单来源 1 盟客宝)
+-- 次卡办理 (iadd 购买次数; 已用次数为 tb_sale_show 中 ipayclass=4 的 ipay_ci 之和; imkb 订单来源 1 盟客宝)
 CREATE TABLE IF NOT EXISTS card_ci (
   id INT AUTO_INCREMENT PRIMARY KEY,
   ibranch INT NOT NULL DEFAULT 0,
   mid INT NOT NULL DEFAULT 0,
   iclass INT NOT NULL DEFAULT 0,
   iadd INT NOT NULL DEFAULT 0,
-  iuse INT NOT NULL DEFAULT 0,
   ipricermb DECIMAL(12,2) NOT NULL DEFAULT 0,
   icard DECIMAL(12,2) NOT NULL DEFAULT 0,
   ipay INT NOT NULL DEFAULT 0,
@@ -201,14 +200,77 @@ CREATE TABLE IF NOT EXISTS card_time (
   idel INT NOT NULL DEFAULT 0
 );
 
--- 服务消费 (ipayclass 4 次卡: ipayclass_ci 次卡办理id, ipay_ci 消费次数)
+-- 服务项目类别 / 服务项目
+CREATE TABLE IF NOT EXISTS tb_project_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  ihq INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS tb_project (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  title VARCHAR(100) NOT NULL DEFAULT '',
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 服务消费 (ipayclass 1 现金, 2 储值卡, 3 时卡, 4 次卡; ipayclass_ci 时卡/次卡办理id, ipay_ci 扣次数;
+-- iprice_rmb 普通支付, iprice_card 储值卡支付; iworker/itc 服务人员A及提成, iworkerb/itcb B; addtime 消费时间)
 CREATE TABLE IF NOT EXISTS tb_sale_show (
   id INT AUTO_INCREMENT PRIMARY KEY,
   ibranch INT NOT NULL DEFAULT 0,
   mid INT NOT NULL DEFAULT 0,
+  iproject INT NOT NULL DEFAULT 0,
   ipayclass INT NOT NULL DEFAULT 0,
   ipayclass_ci INT NOT NULL DEFAULT 0,
   ipay_ci DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iprice_rmb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iprice_card DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iworker INT NOT NULL DEFAULT 0,
+  itc DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iworkerb INT NOT NULL DEFAULT 0,
+  itcb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 商品类别 / 商品 (istock 库存, idel 1 无效隐藏)
+CREATE TABLE IF NOT EXISTS tb_product_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  ihq INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS tb_product (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  title VARCHAR(100) NOT NULL DEFAULT '',
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  barcode VARCHAR(50) NOT NULL DEFAULT '',
+  istock INT NOT NULL DEFAULT 0,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 商品消费 (inum 数量, iprice_rmb 普通支付, iprice_card 储值卡支付)
+CREATE TABLE IF NOT EXISTS tb_sale_product (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iproduct INT NOT NULL DEFAULT 0,
+  inum INT NOT NULL DEFAULT 0,
+  iprice_rmb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iprice_card DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iworker INT NOT NULL DEFAULT 0,
+  itc DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iworkerb INT NOT NULL DEFAULT 0,
+  itcb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iadmin INT NOT NULL DEFAULT 0,
   addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
   idel INT NOT NULL DEFAULT 0
 );
@@ -237,3 +299,11 @@ INSERT IGNORE INTO tb_mem_class (id, ibranch, title) VALUES (1, 1, '普通会员
 INSERT IGNORE INTO card_ci_class (id, ibranch, title, inum, iprice) VALUES (1, 1, '面部护理10次卡', 10, 1280), (2, 1, '肩颈按摩20次卡', 20, 1980);
 
 INSERT IGNORE INTO card_time_class (id, ibranch, title, idays, iprice) VALUES (1, 1, '美容月卡', 30, 888), (2, 1, '养生年卡', 365, 6800);
+
+INSERT IGNORE INTO tb_project_class (id, ibranch, title) VALUES (1, 1, '面部护理'), (2, 1, '身体护理');
+
+INSERT IGNORE INTO tb_project (id, ibranch, iclass, title, iprice) VALUES (1, 1, 1, '深层清洁', 168), (2, 1, 1, '补水护理', 198), (3, 1, 2, '肩颈按摩', 128);
+
+INSERT IGNORE INTO tb_product_class (id, ibranch, title) VALUES (1, 1, '护肤品'), (2, 1, '美发用品');
+
+INSERT IGNORE INTO tb_product (id, ibranch, iclass, title, iprice, barcode, istock) VALUES (1, 1, 1, '保湿面霜', 298, '6901234567001', 50), (2, 1, 1, '洁面乳', 88, '6901234567002', 80), (3, 1, 2, '洗发水', 68, '6901234567003', 60);

@@ -46,6 +46,7 @@ namespace CALLEZO.dir_CC
             this.btn_card_open_list = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btn_ci_list = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.btn_time_list = new ComponentFactory.Krypton.Toolkit.KryptonButton();
+            this.btn_sale_list = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.SuspendLayout();
             // 
             // lbl_title
@@ -236,12 +237,22 @@ namespace CALLEZO.dir_CC
             this.btn_time_list.TabIndex = 17;
             this.btn_time_list.Click += new System.EventHandler(this.btn_time_list_Click);
             // 
+            // btn_sale_list
+            // 
+            this.btn_sale_list.Values.Text = "消费记录";
+            this.btn_sale_list.Location = new System.Drawing.Point(335, 240);
+            this.btn_sale_list.Name = "btn_sale_list";
+            this.btn_sale_list.Size = new System.Drawing.Size(100, 30);
+            this.btn_sale_list.TabIndex = 18;
+            this.btn_sale_list.Click += new System.EventHandler(this.btn_sale_list_Click);
+            // 
             // Frm_CC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(450, 290);
+            this.Controls.Add(this.btn_sale_list);
             this.Controls.Add(this.btn_time_list);
             this.Controls.Add(this.btn_ci_list);
             this.Controls.Add(this.btn_card_open_list);
@@ -292,5 +303,6 @@ namespace CALLEZO.dir_CC
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_card_open_list;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_ci_list;
         private ComponentFactory.Krypton.Toolkit.KryptonButton btn_time_list;
+        private ComponentFactory.Krypton.Toolkit.KryptonButton btn_sale_list;
     }
 }

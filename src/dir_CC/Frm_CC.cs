@@ -76,5 +76,10 @@ namespace CALLEZO.dir_CC
         {
             new dir_Card.Frm_time_list(_mid, 0, 0, "", DateTime.Now, DateTime.Now).Show();
         }
+
+        private void btn_sale_list_Click(object sender, EventArgs e)
+        {
+            new dir_Sale.Frm_sale_project_list(_mid, 0, 0, "", DateTime.Now, DateTime.Now).Show();
+        }
     }
 }

@@ -82,6 +82,7 @@ namespace CALLEZO.dir_Sale
         private void kryptonButton1_Click(object sender, EventArgs e)
         {
             _getnum = 1;
+            index_page.SelectedValue = "1";
             getlist();
         }
         private void getlist()
@@ -112,7 +113,7 @@ namespace CALLEZO.dir_Sale
             catch { }
             string s_worker = CStatic.GetStr(this.s_worker.Text.ToString());
             string pb111 = i_s_class.ToString() + "#" + s_s_prokey + "#" + s_s_memkey + "#" + s_ds + "#" + s_de + "#" + i_memid.ToString() + "#" + s_cardid + "#" + s_tel + "#" + i_payclass.ToString() + "#" + i_cclass.ToString() + "#" + s_worker;
-            pb111 = DES.EncryptDES(pb111, "<DES_KEY>");
+            pb111 = DES.EncryptDES(pb111, "CHANGEME");
             int iCPage = 1;
             try
             {

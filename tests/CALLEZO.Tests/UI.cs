@@ -54,6 +54,7 @@ namespace CALLEZO.Tests
             HashSet<Form> handled = new HashSet<Form>();
             foreach (Form f in Application.OpenForms) handled.Add(f);
             int next = 0;
+            Exception failed = null;
             Timer t = new Timer { Interval = 50 };
             t.Tick += delegate
             {
@@ -77,7 +78,8 @@ namespace CALLEZO.Tests
                         Action<Form> step = next < steps.Length ? steps[next++] : null;
                         f.BeginInvoke((Action)delegate
                         {
-                            if (step != null) step(f);
+                            try { if (step != null) step(f); }
+                            catch (Exception ex) { if (failed == null) failed = ex; }
                             if (f.Visible) f.Close();
                         });
                     }
@@ -86,6 +88,7 @@ namespace CALLEZO.Tests
             t.Start();
             try { act(); }
             finally { t.Stop(); t.Dispose(); }
+            if (failed != null) throw new Exception("step failed: " + failed.Message, failed);
             return seen;
         }
 
@@ -127,6 +130,22 @@ namespace CALLEZO.Tests
             main.Show();
             Click(main, entry);
             return main;
+        }
+
+        /// <summary>Shows a page in a form of its own, as a hub's panel would.</summary>
+        public static Form Host(Control page)
+        {
+            Form f = new Form { Width = 1300, Height = 800 };
+            page.Dock = DockStyle.Fill;
+            f.Controls.Add(page);
+            f.Show();
+            return f;
+        }
+
+        /// <summary>Runs a screen's private handler (a context-menu item's Click, which a test cannot open).</summary>
+        public static void Handler(object screen, string name)
+        {
+            screen.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, EventArgs.Empty });
         }
 
         /// <summary>A text that no earlier run has used, to find the rows a test makes.</summary>
