@@ -1,11 +1,11 @@
 #!/bin/bash
-# Starts CALLEZO on this machine: installs what is missing, starts MariaDB with the schema,
-# builds and runs the client on the current DISPLAY.
+# Starts CALLEZO on this machine: installs what is missing, starts MariaDB with the schema, the printer
+# stand-in and the HTTP stand-in, builds and runs the client on the current DISPLAY.
 set -e
 cd "$(dirname "$0")"
 SUDO=""; [ "$(id -u)" = 0 ] || SUDO=sudo
 need=""
-for p in mono-devel mariadb-server fonts-wqy-zenhei; do
+for p in mono-devel mariadb-server fonts-wqy-zenhei cups printer-driver-cups-pdf; do
   dpkg -s $p >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then
@@ -13,7 +13,11 @@ if [ -n "$need" ]; then
   $SUDO env DEBIAN_FRONTEND=noninteractive apt-get install -y $need
 fi
 bash db/up.sh
-dotnet build src/CALLEZO.csproj -v q -nologo
+bash stubs/printer/setup.sh
+dotnet build CALLEZO.sln -v q -nologo
 if [ -z "$DISPLAY" ]; then echo "DISPLAY is not set: run under an X server (e.g. Xvfb) and set DISPLAY." >&2; exit 1; fi
+mono stubs/web/bin/Debug/net48/CALLEZO.web.exe &
+WEB=$!
+trap 'kill $WEB 2>/dev/null' EXIT
 cd src/bin/Debug/net48
-exec mono CALLEZO.exe
+mono CALLEZO.exe

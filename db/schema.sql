@@ -98,11 +98,12 @@ CREATE TABLE IF NOT EXISTS mb_prt (
   cont TEXT
 );
 
--- 会员类型
+-- 会员类型 (izk 折扣, 1 为不打折)
 CREATE TABLE IF NOT EXISTS tb_mem_class (
   id INT AUTO_INCREMENT PRIMARY KEY,
   ibranch INT NOT NULL DEFAULT 0,
   title VARCHAR(50) NOT NULL DEFAULT '',
+  izk DECIMAL(4,2) NOT NULL DEFAULT 1,
   idel INT NOT NULL DEFAULT 0
 );
 
@@ -139,11 +140,12 @@ CREATE TABLE IF NOT EXISTS card_recharge (
   idel INT NOT NULL DEFAULT 0
 );
 
--- 次卡类型 (inum 次数, iprice 价格)
+-- 次卡类型 (iproject 服务项目, inum 次数, iprice 价格)
 CREATE TABLE IF NOT EXISTS card_ci_class (
   id INT AUTO_INCREMENT PRIMARY KEY,
   ibranch INT NOT NULL DEFAULT 0,
   title VARCHAR(50) NOT NULL DEFAULT '',
+  iproject INT NOT NULL DEFAULT 0,
   inum INT NOT NULL DEFAULT 0,
   iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
   idel INT NOT NULL DEFAULT 0
@@ -233,8 +235,26 @@ CREATE TABLE IF NOT EXISTS tb_sale_show (
   itc DECIMAL(12,2) NOT NULL DEFAULT 0,
   iworkerb INT NOT NULL DEFAULT 0,
   itcb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  inew INT NOT NULL DEFAULT 0,
+  isex INT NOT NULL DEFAULT 0,
+  izp INT NOT NULL DEFAULT 0,
   iadmin INT NOT NULL DEFAULT 0,
   addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 欠款 (cont 欠款备注, iprice 欠款金额, addtime 欠款时间, istatus 0 未还 1 已还, hktime 还款时间, ihk 还款金额)
+CREATE TABLE IF NOT EXISTS tb_qiankuan (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  cont VARCHAR(200) NOT NULL DEFAULT '',
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  istatus INT NOT NULL DEFAULT 0,
+  hktime DATETIME NULL,
+  ihk DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iadmin INT NOT NULL DEFAULT 0,
   idel INT NOT NULL DEFAULT 0
 );
 
@@ -294,9 +314,9 @@ INSERT IGNORE INTO tb_base (id, title, sid) VALUES
 INSERT IGNORE INTO mb_prt (id, title, cont) VALUES
 (5, '次卡消费小票', '\r\n\t{店名称}\r\n--------------------------\r\n姓名：{姓名}[{会员卡号}]\r\n\r\n项目：{服务项目}\r\n\r\n本次消费：{本次} 次\r\n剩余次数：{剩课数}\r\n \r\n--------------------------\r\n操作员：{操作员}\r\n打印时间：{时间}\r\n客户签名：\r\n\r\n\r\n\r\n门店电话：{电话}\r\n**************************\r\n请您妥善保管！\r\n\r\n\r\n');
 
-INSERT IGNORE INTO tb_mem_class (id, ibranch, title) VALUES (1, 1, '普通会员'), (2, 1, 'VIP会员');
+INSERT IGNORE INTO tb_mem_class (id, ibranch, title, izk) VALUES (1, 1, '普通会员', 1), (2, 1, 'VIP会员', 0.8);
 
-INSERT IGNORE INTO card_ci_class (id, ibranch, title, inum, iprice) VALUES (1, 1, '面部护理10次卡', 10, 1280), (2, 1, '肩颈按摩20次卡', 20, 1980);
+INSERT IGNORE INTO card_ci_class (id, ibranch, title, iproject, inum, iprice) VALUES (1, 1, '面部护理10次卡', 1, 10, 1280), (2, 1, '肩颈按摩20次卡', 3, 20, 1980);
 
 INSERT IGNORE INTO card_time_class (id, ibranch, title, idays, iprice) VALUES (1, 1, '美容月卡', 30, 888), (2, 1, '养生年卡', 365, 6800);
 

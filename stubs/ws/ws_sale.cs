@@ -58,6 +58,21 @@ namespace CALLEZO.ws_sale
         }
 
         /// <summary>
+        /// Card swipe: branch#card (key YOUR_KEY) -> 1#member#type#tel#name#discount#balance#card#unpaid, or 1#0 for an unknown card.
+        /// </summary>
+        public string get_shualist(string token, string enc)
+        {
+            DataRow w = Db.Worker(token);
+            string[] f = DES.DecryptDES(enc, "YOUR_KEY").Split('#');
+            if (w == null || f.Length != 2 || f[0] != w["ibranch"].ToString()) return "0#0";
+            DataTable dt = Db.Table("select a.id,ifnull(c.title,''),a.tel,a.title,ifnull(c.izk,1),a.iprice,a.card,"
+                + "(select ifnull(sum(q.iprice),0) from tb_qiankuan as q where q.mid=a.id and q.istatus=0 and q.idel=0) "
+                + "from member as a left join tb_mem_class as c on a.cardclass=c.id where a.idel=0 and a.ibranch=@p0 and a.card=@p1 and a.card<>''", w["ibranch"], f[1]);
+            if (dt.Rows.Count == 0) return "1#0";
+            return "1#" + string.Join("#", dt.Rows[0].ItemArray);
+        }
+
+        /// <summary>
         /// Changes service sale id: id#service#cash#stored#uses#time#workerA#tcA#workerB#tcB (key CHANGEME); the member's
         /// balance follows the stored-value payment, a count card the uses.
         /// </summary>

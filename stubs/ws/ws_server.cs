@@ -1,9 +1,8 @@
-// Stand-in: shared by the web-service stand-ins in stubs/ws. The vendor's SOAP server cannot be had, so each
-// stand-in web method does the server's work on the same MariaDB database through these helpers.
+// Stand-in: shared by the web-service stand-ins in stubs/ws and the HTTP stand-in in stubs/web. The vendor's
+// servers cannot be had, so each stand-in does the server's work on the same MariaDB database through these helpers.
 using System;
 using System.Configuration;
 using System.Data;
-using CALLEZO.d_code;
 using MySqlConnector;
 using Newtonsoft.Json;
 
@@ -12,6 +11,11 @@ namespace CALLEZO.ws_server
     internal static class Db
     {
         public const int PageSize = 15;
+
+        static string ConnStr
+        {
+            get { return ConfigurationManager.AppSettings["ConnStr"]; }
+        }
 
         static MySqlCommand Command(MySqlConnection conn, string sql, object[] args)
         {
@@ -23,7 +27,7 @@ namespace CALLEZO.ws_server
         /// <summary>Rows of sql; its parameters are @p0, @p1, ... in the order of args.</summary>
         public static DataTable Table(string sql, params object[] args)
         {
-            using (MySqlConnection conn = new MySqlConnection(CGlobal.ConnStr))
+            using (MySqlConnection conn = new MySqlConnection(ConnStr))
             using (MySqlDataAdapter da = new MySqlDataAdapter(Command(conn, sql, args)))
             {
                 DataTable dt = new DataTable();
@@ -35,7 +39,7 @@ namespace CALLEZO.ws_server
         /// <summary>Runs a write; answers the new id for an insert, else the rows changed.</summary>
         public static long Exec(string sql, params object[] args)
         {
-            using (MySqlConnection conn = new MySqlConnection(CGlobal.ConnStr))
+            using (MySqlConnection conn = new MySqlConnection(ConnStr))
             using (MySqlCommand cmd = Command(conn, sql, args))
             {
                 conn.Open();

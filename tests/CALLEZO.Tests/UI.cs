@@ -110,6 +110,17 @@ namespace CALLEZO.Tests
             }
         }
 
+        static bool web;
+
+        /// <summary>Starts the HTTP stand-in (stubs/web) in this process, unless it already answers.</summary>
+        public static void Web()
+        {
+            if (web) return;
+            try { CALLEZO.web.Server.Start(CGlobal.sHttpurl); }
+            catch (System.Net.HttpListenerException) { }
+            web = true;
+        }
+
         /// <summary>Logs in through the login form.</summary>
         public static void Login(string name = "admin", string pwd = "123456")
         {

@@ -59,6 +59,7 @@ namespace CALLEZO.dir_Sale
                         if (_iret == 0)
                         {
                             MessageBox.Show("此卡为空卡.  ","程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            _cls();
                             return;
                         }
                         try { _sdm = d_code.CStatic.GetStr(_uary[2]); }

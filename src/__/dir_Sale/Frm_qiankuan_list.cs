@@ -55,6 +55,7 @@ namespace CALLEZO.dir_Sale
         private void btn_Click(object sender, EventArgs e)
         {
             _getnum = 1;
+            index_page.SelectedValue = "1";
             getlist();
         }
 

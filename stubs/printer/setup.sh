@@ -1,0 +1,11 @@
+#!/bin/bash
+# Stand-in for the receipt printer (a device): a CUPS-PDF printer "PDF", set as the default printer, so that
+# the client's PrintDocument.Print() writes the receipt as a PDF into ~/PDF. Needs Debian's cups and
+# printer-driver-cups-pdf.
+SUDO=""; [ "$(id -u)" = 0 ] || SUDO=sudo
+lpstat -r >/dev/null 2>&1 || $SUDO service cups start >/dev/null 2>&1 || $SUDO cupsd
+for i in 1 2 3 4 5; do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
+if ! lpstat -p PDF >/dev/null 2>&1; then
+  $SUDO lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
+fi
+$SUDO lpadmin -d PDF
