@@ -37,10 +37,11 @@ CREATE TABLE IF NOT EXISTS tb_worker (
   idel INT NOT NULL DEFAULT 0
 );
 
--- 岗位 (tb_branch.sDepart: 门店使用的岗位id列表)
+-- 岗位 (tb_branch.sDepart: 门店使用的岗位id列表; itc 岗位提成)
 CREATE TABLE IF NOT EXISTS tb_Department (
   id INT AUTO_INCREMENT PRIMARY KEY,
-  title VARCHAR(50) NOT NULL DEFAULT ''
+  title VARCHAR(50) NOT NULL DEFAULT '',
+  itc DECIMAL(12,2) NOT NULL DEFAULT 0
 );
 
 -- 行业分类
@@ -258,6 +259,16 @@ CREATE TABLE IF NOT EXISTS tb_qiankuan (
   idel INT NOT NULL DEFAULT 0
 );
 
+-- 会员消息 (消费后发给会员的微信消息)
+CREATE TABLE IF NOT EXISTS tb_wechatmsg (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  title VARCHAR(200) NOT NULL DEFAULT '',
+  cont TEXT,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
 -- 商品类别 / 商品 (istock 库存, idel 1 无效隐藏)
 CREATE TABLE IF NOT EXISTS tb_product_class (
   id INT AUTO_INCREMENT PRIMARY KEY,
@@ -297,7 +308,7 @@ CREATE TABLE IF NOT EXISTS tb_sale_product (
 
 INSERT IGNORE INTO tb_branch (id, title, tel, ihq, sDepart) VALUES (1, 'CALLEZO总店', '020-88886666', 0, '0,1,2,3');
 
-INSERT IGNORE INTO tb_Department (id, title) VALUES (1, '店长'), (2, '美容师'), (3, '前台'), (4, '顾问');
+INSERT IGNORE INTO tb_Department (id, title, itc) VALUES (1, '店长', 20), (2, '美容师', 15), (3, '前台', 5), (4, '顾问', 10);
 
 INSERT IGNORE INTO tb_branch_class (id, title) VALUES (1, '美容'), (2, '美发'), (3, '美甲'), (4, '养生');
 

@@ -31,6 +31,7 @@ namespace CALLEZO
             this.panel_top = new System.Windows.Forms.Panel();
             this.lbl_user = new System.Windows.Forms.Label();
             this.btn_oa = new System.Windows.Forms.Button();
+            this.btn_sale = new System.Windows.Forms.Button();
             this.btn_card = new System.Windows.Forms.Button();
             this.panel_fill = new System.Windows.Forms.Panel();
             this.panel_top.SuspendLayout();
@@ -40,6 +41,7 @@ namespace CALLEZO
             // 
             this.panel_top.BackColor = System.Drawing.Color.WhiteSmoke;
             this.panel_top.Controls.Add(this.btn_oa);
+            this.panel_top.Controls.Add(this.btn_sale);
             this.panel_top.Controls.Add(this.btn_card);
             this.panel_top.Controls.Add(this.lbl_user);
             this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
@@ -88,6 +90,21 @@ namespace CALLEZO
             this.btn_card.UseVisualStyleBackColor = false;
             this.btn_card.Click += new System.EventHandler(this.btn_card_Click);
             // 
+            // btn_sale
+            // 
+            this.btn_sale.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_sale.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_sale.FlatAppearance.BorderSize = 0;
+            this.btn_sale.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_sale.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_sale.Location = new System.Drawing.Point(220, 9);
+            this.btn_sale.Name = "btn_sale";
+            this.btn_sale.Size = new System.Drawing.Size(100, 33);
+            this.btn_sale.TabIndex = 3;
+            this.btn_sale.Text = "销售";
+            this.btn_sale.UseVisualStyleBackColor = false;
+            this.btn_sale.Click += new System.EventHandler(this.btn_sale_Click);
+            // 
             // panel_fill
             // 
             this.panel_fill.BackColor = System.Drawing.Color.White;
@@ -118,6 +135,7 @@ namespace CALLEZO
         private System.Windows.Forms.Panel panel_top;
         private System.Windows.Forms.Label lbl_user;
         private System.Windows.Forms.Button btn_oa;
+        private System.Windows.Forms.Button btn_sale;
         private System.Windows.Forms.Button btn_card;
         private System.Windows.Forms.Panel panel_fill;
     }

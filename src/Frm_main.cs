@@ -41,6 +41,12 @@ namespace CALLEZO
             AddControlsTopanel(new dir_Card.UCCard_index());
         }
 
+        private void btn_sale_Click(object sender, EventArgs e)
+        {
+            setColor(btn_sale);
+            AddControlsTopanel(new dir_Sale.UCSale_index());
+        }
+
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;//自动填充

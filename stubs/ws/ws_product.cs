@@ -15,10 +15,60 @@ namespace CALLEZO.ws_product
         public string Result { get; private set; }
     }
 
+    public delegate void get_product_IMCompletedEventHandler(object sender, get_product_IMCompletedEventArgs e);
+
+    public class get_product_IMCompletedEventArgs : EventArgs
+    {
+        public get_product_IMCompletedEventArgs(string result) { Result = result; }
+        public string Result { get; private set; }
+    }
+
     public class ws_prod
     {
         const string AuthError = "身份验证错误.";
         public event get_product_salelistCompletedEventHandler get_product_salelistCompleted;
+        public event get_product_IMCompletedEventHandler get_product_IMCompleted;
+
+        /// <summary>Valid products with stock: class#keyword (key changeme); columns ID, a class, b name, c price, d stock.</summary>
+        public void get_product_IMAsync(string token, string enc, string page)
+        {
+            string result = "0";
+            DataRow w = Db.Worker(token);
+            string[] f = DES.DecryptDES(enc, "changeme").Split('#');
+            if (w != null && f.Length == 2)
+            {
+                string where = "tb_product as a left join tb_product_class as c on a.iclass=c.id where a.idel=0 and a.ibranch=@p0";
+                if (CStatic.GetInt(f[0]) > 0) where += " and a.iclass=@p1";
+                if (f[1] != "") where += " and (a.title like @p2 or a.barcode like @p2)";
+                result = Db.Page("a.id as ID,c.title as a,a.title as b,a.iprice as c,a.istock as d", where + " order by a.id", CStatic.GetInt(page), "",
+                    w["ibranch"], CStatic.GetInt(f[0]), "%" + f[1] + "%");
+            }
+            if (get_product_IMCompleted != null) get_product_IMCompleted(this, new get_product_IMCompletedEventArgs(result));
+        }
+
+        /// <summary>
+        /// Sells a product: product#member (0 none)#quantity#price#pay (1 cash, 2 stored value)#worker#tc (key CHANGEME); the stock
+        /// falls, and for a stored-value sale the member's balance, which must cover the price.
+        /// </summary>
+        public string re_product_sale(string token, string enc)
+        {
+            DataRow w = Db.Worker(token);
+            if (w == null) return AuthError;
+            string[] f = DES.DecryptDES(enc, "CHANGEME").Split('#');
+            if (f.Length != 7) return "参数错误.";
+            int pid = CStatic.GetInt(f[0]), mid = CStatic.GetInt(f[1]), num = CStatic.GetInt(f[2]), pay = CStatic.GetInt(f[4]);
+            float price = CStatic.GetFloat(f[3]);
+            if (num <= 0 || Db.Table("select id from tb_product where id=@p0 and ibranch=@p1 and idel=0", pid, w["ibranch"]).Rows.Count == 0) return "参数错误.";
+            if (pay == 2)
+            {
+                if (mid == 0) return "储值卡支付需要会员.";
+                if (Db.Exec("update member set iprice=iprice-@p0 where id=@p1 and ibranch=@p2 and idel=0 and iprice>=@p0", price, mid, w["ibranch"]) == 0) return "储值卡余额不足.";
+            }
+            Db.Exec("insert into tb_sale_product (ibranch,mid,iproduct,inum,iprice_rmb,iprice_card,iworker,itc,iadmin,addtime) values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,now())",
+                w["ibranch"], mid, pid, num, pay == 2 ? 0 : price, pay == 2 ? price : 0, CStatic.GetInt(f[5]), CStatic.GetFloat(f[6]), w["id"]);
+            Db.Exec("update tb_product set istock=istock-@p0 where id=@p1", num, pid);
+            return "1";
+        }
 
         /// <summary>Product sales: class#product#member#start#end#0#worker (key CHANGEME).</summary>
         public void get_product_salelistAsync(string token, string enc, string page)

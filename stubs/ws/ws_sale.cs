@@ -73,6 +73,29 @@ namespace CALLEZO.ws_sale
         }
 
         /// <summary>
+        /// Bookkeeping sale: member (0 none)#service#price#pay (1 cash, 2 stored value)#workerA#tcA#workerB#tcB (key CHANGEME).
+        /// A stored-value sale needs a member whose balance covers the price; the balance falls.
+        /// </summary>
+        public string re_sale_easy(string token, string enc)
+        {
+            DataRow w = Db.Worker(token);
+            if (w == null) return AuthError;
+            string[] f = DES.DecryptDES(enc, "CHANGEME").Split('#');
+            if (f.Length != 8) return "参数错误.";
+            int mid = CStatic.GetInt(f[0]), pay = CStatic.GetInt(f[3]);
+            float price = CStatic.GetFloat(f[2]);
+            if (pay == 2)
+            {
+                if (mid == 0) return "储值卡支付需要会员.";
+                if (Db.Exec("update member set iprice=iprice-@p0 where id=@p1 and ibranch=@p2 and idel=0 and iprice>=@p0", price, mid, w["ibranch"]) == 0) return "储值卡余额不足.";
+            }
+            Db.Exec("insert into tb_sale_show (ibranch,mid,iproject,ipayclass,iprice_rmb,iprice_card,iworker,itc,iworkerb,itcb,iadmin,addtime) values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,now())",
+                w["ibranch"], mid, CStatic.GetInt(f[1]), pay == 2 ? 2 : 1, pay == 2 ? 0 : price, pay == 2 ? price : 0,
+                CStatic.GetInt(f[4]), CStatic.GetFloat(f[5]), CStatic.GetInt(f[6]), CStatic.GetFloat(f[7]), w["id"]);
+            return "1";
+        }
+
+        /// <summary>
         /// Changes service sale id: id#service#cash#stored#uses#time#workerA#tcA#workerB#tcB (key CHANGEME); the member's
         /// balance follows the stored-value payment, a count card the uses.
         /// </summary>

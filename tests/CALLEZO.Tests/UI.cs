@@ -117,7 +117,7 @@ namespace CALLEZO.Tests
         {
             if (web) return;
             try { CALLEZO.web.Server.Start(CGlobal.sHttpurl); }
-            catch (System.Net.HttpListenerException) { }
+            catch (Exception) { }
             web = true;
         }
 
