@@ -108,18 +108,68 @@ CREATE TABLE IF NOT EXISTS tb_mem_class (
   idel INT NOT NULL DEFAULT 0
 );
 
--- 会员 (cardclass: tb_mem_class.id, 0 潜客, -1 黑名单, -2 过期; iservice 顾问; iprice 储值余额)
+-- 市场渠道
+CREATE TABLE IF NOT EXISTS tb_qudao (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+-- 会员 (cardclass: tb_mem_class.id, 0 潜客, -1 黑名单, -2 过期; cardid 卡内号; iservice 顾问; iqudao 渠道;
+-- iprice 储值余额; igold 积分)
 CREATE TABLE IF NOT EXISTS member (
   id INT AUTO_INCREMENT PRIMARY KEY,
   ibranch INT NOT NULL DEFAULT 0,
   title VARCHAR(50) NOT NULL DEFAULT '',
   card VARCHAR(50) NOT NULL DEFAULT '',
+  cardid VARCHAR(50) NOT NULL DEFAULT '',
   tel VARCHAR(50) NOT NULL DEFAULT '',
   cardclass INT NOT NULL DEFAULT 0,
   iservice INT NOT NULL DEFAULT 0,
   isex INT NOT NULL DEFAULT 2,
+  iqudao INT NOT NULL DEFAULT 0,
   iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  igold INT NOT NULL DEFAULT 0,
   cont TEXT,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 接待类别 / 接待记录 (ireception_admin 接待人, itime 接待时间)
+CREATE TABLE IF NOT EXISTS topic_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS tb_topic (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  ireception_admin INT NOT NULL DEFAULT 0,
+  itime DATETIME NOT NULL,
+  cont TEXT,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  idel INT NOT NULL DEFAULT 0
+);
+
+-- 预约 (ireception 到访: 0 未确认, 1 已到访, -1 未到; itip_class 活动 tb_act.id; itip_time 预计到访时间;
+-- itip_title 预约说明; igold 实扣积分; imkb 1 盟客宝报名)
+CREATE TABLE IF NOT EXISTS tb_yuyue (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  itip_class INT NOT NULL DEFAULT 0,
+  itip_title TEXT,
+  itip_time DATETIME NULL,
+  ireception INT NOT NULL DEFAULT 0,
+  ireception_admin INT NOT NULL DEFAULT 0,
+  ireception_time DATETIME NULL,
+  cont TEXT,
+  iprint INT NOT NULL DEFAULT 0,
+  igold INT NOT NULL DEFAULT 0,
+  imkb INT NOT NULL DEFAULT 0,
   addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
   idel INT NOT NULL DEFAULT 0
 );
@@ -338,3 +388,7 @@ INSERT IGNORE INTO tb_project (id, ibranch, iclass, title, iprice) VALUES (1, 1,
 INSERT IGNORE INTO tb_product_class (id, ibranch, title) VALUES (1, 1, '护肤品'), (2, 1, '美发用品');
 
 INSERT IGNORE INTO tb_product (id, ibranch, iclass, title, iprice, barcode, istock) VALUES (1, 1, 1, '保湿面霜', 298, '6901234567001', 50), (2, 1, 1, '洁面乳', 88, '6901234567002', 80), (3, 1, 2, '洗发水', 68, '6901234567003', 60);
+
+INSERT IGNORE INTO tb_qudao (id, ibranch, title) VALUES (1, 1, '朋友介绍'), (2, 1, '美团'), (3, 1, '小程序');
+
+INSERT IGNORE INTO topic_class (id, title) VALUES (1, '到店咨询'), (2, '电话回访'), (3, '投诉建议');

@@ -29,10 +29,10 @@ namespace CALLEZO
             btn_css.btn_set_Select_coler(btn);
         }
 
-        private void btn_oa_Click(object sender, EventArgs e)
+        private void btn_sale_Click(object sender, EventArgs e)
         {
-            setColor(btn_oa);
-            AddControlsTopanel(new dir_OA.UCOA_index());
+            setColor(btn_sale);
+            AddControlsTopanel(new dir_Sale.UCSale_index());
         }
 
         private void btn_card_Click(object sender, EventArgs e)
@@ -41,10 +41,34 @@ namespace CALLEZO
             AddControlsTopanel(new dir_Card.UCCard_index());
         }
 
-        private void btn_sale_Click(object sender, EventArgs e)
+        private void btn_oa_Click(object sender, EventArgs e)
         {
-            setColor(btn_sale);
-            AddControlsTopanel(new dir_Sale.UCSale_index());
+            setColor(btn_oa);
+            AddControlsTopanel(new dir_OA.UCOA_index());
+        }
+
+        private void btn_topic_Click(object sender, EventArgs e)
+        {
+            setColor(btn_topic);
+            AddControlsTopanel(new dir_Mem.UCMem_list_topic());
+        }
+
+        private void btn_yy_Click(object sender, EventArgs e)
+        {
+            setColor(btn_yy);
+            AddControlsTopanel(new dir_Mem.UCMem_list_yy());
+        }
+
+        private void btn_bind_Click(object sender, EventArgs e)
+        {
+            setColor(btn_bind);
+            AddControlsTopanel(new dir_Mem.UCMem_bind());
+        }
+
+        private void btn_import_Click(object sender, EventArgs e)
+        {
+            setColor(btn_import);
+            AddControlsTopanel(new dir_Mem.UCMem_import());
         }
 
         private void AddControlsTopanel(Control c)

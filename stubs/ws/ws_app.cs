@@ -1,7 +1,9 @@
-// Stand-in for the vendor's web service ws_app (proxy CALLEZO.ws_app.ws_a): stores uploads in the upload folder.
+// Stand-in for the vendor's web service ws_app (proxy CALLEZO.ws_app.ws_a): stores uploads in the upload folder
+// and lists the branch's channels.
 using System;
 using System.IO;
 using CALLEZO.ws_server;
+using Newtonsoft.Json;
 
 namespace CALLEZO.ws_app
 {
@@ -16,6 +18,14 @@ namespace CALLEZO.ws_app
     public class ws_a
     {
         public event UploadFileCompletedEventHandler UploadFileCompleted;
+
+        /// <summary>The branch's market channels as JSON (id, title).</summary>
+        public string get_qudao(string token)
+        {
+            System.Data.DataRow w = Db.Worker(token);
+            if (w == null) return "0";
+            return JsonConvert.SerializeObject(Db.Table("select id,title from tb_qudao where ibranch=@p0 order by id", w["ibranch"]));
+        }
 
         /// <summary>Stores the image as upimages/&lt;branch&gt;/&lt;name&gt; in the upload folder; answers "1".</summary>
         public void UploadFileAsync(string token, byte[] data, string fileName, string branch)

@@ -1,5 +1,5 @@
-// Stand-in for the vendor's web service ws_m (proxy CALLEZO.ws_m.ws_m): members' debts, done on the MariaDB
-// database for the branch of the token's worker.
+// Stand-in for the vendor's web service ws_m (proxy CALLEZO.ws_m.ws_m): members' debts, member import and card
+// binding, done on the MariaDB database for the branch of the token's worker.
 using System;
 using System.Data;
 using CALLEZO.d_code;
@@ -54,6 +54,39 @@ namespace CALLEZO.ws_m
             if (f.Length != 3) return "参数错误.";
             return Db.Exec("update tb_qiankuan set istatus=1,ihk=@p1,hktime=@p2,iadmin=@p3 where id=@p0 and ibranch=@p4 and istatus=0 and idel=0",
                 CStatic.GetInt(f[0]), CStatic.GetFloat(f[1]), DateTime.Parse(f[2]), w["id"], w["ibranch"]) > 0 ? "1" : "此欠款已还或不存在.";
+        }
+
+        /// <summary>
+        /// Imports a member: branch#type#card#inner card#name#sex#consultant staff number#tel#channel#remark#balance#date (key CHANGEME).
+        /// The type and channel are matched by title; answers "1" or the reason.
+        /// </summary>
+        public string re_import(string token, string enc)
+        {
+            DataRow w = Db.Worker(token);
+            if (w == null) return AuthError;
+            string[] f = DES.DecryptDES(enc, "CHANGEME").Split('#');
+            if (f.Length != 12 || f[0] != w["ibranch"].ToString()) return "参数错误.";
+            if (f[4] == "") return "姓名不能为空.";
+            if (f[2] != "" && Db.Table("select id from member where card=@p0 and ibranch=@p1 and idel=0", f[2], w["ibranch"]).Rows.Count > 0) return "卡号" + f[2] + "已被使用.";
+            DateTime d;
+            if (!DateTime.TryParse(f[11], out d)) d = DateTime.Now;
+            Db.Exec("insert into member (ibranch,cardclass,card,cardid,title,isex,iservice,tel,iqudao,cont,iprice,addtime) values (@p0,"
+                + "ifnull((select c.id from tb_mem_class as c where c.title=@p1 and c.ibranch=@p0 and c.idel=0 limit 1),0),@p2,@p3,@p4,@p5,"
+                + "ifnull((select k.id from tb_worker as k where k.workcard=@p6 and k.ibranch=@p0 and k.idel=0 limit 1),0),@p7,"
+                + "ifnull((select q.id from tb_qudao as q where q.title=@p8 and q.ibranch=@p0 limit 1),0),@p9,@p10,@p11)",
+                w["ibranch"], f[1], f[2], f[3], f[4], CStatic.GetInt(f[5]), f[6], f[7], f[8], f[9], CStatic.GetFloat(f[10]), d);
+            return "1";
+        }
+
+        /// <summary>Binds a physical card to a member: member#inner card number (key CHANGEME).</summary>
+        public string re_bind_ic(string token, string enc)
+        {
+            DataRow w = Db.Worker(token);
+            if (w == null) return AuthError;
+            string[] f = DES.DecryptDES(enc, "CHANGEME").Split('#');
+            if (f.Length != 2 || f[1] == "") return "参数错误.";
+            if (Db.Table("select id from member where cardid=@p0 and id<>@p1 and ibranch=@p2 and idel=0", f[1], CStatic.GetInt(f[0]), w["ibranch"]).Rows.Count > 0) return "此卡已绑定其他会员.";
+            return Db.Exec("update member set cardid=@p1 where id=@p0 and ibranch=@p2 and idel=0", CStatic.GetInt(f[0]), f[1], w["ibranch"]) > 0 ? "1" : "会员不存在.";
         }
     }
 }

@@ -58,11 +58,18 @@ namespace CALLEZO.ws_server
         /// <summary>One page of "select columns from rest" as json#pagesize#pagecount#total#label ({0} in label: the total).</summary>
         public static string Page(string columns, string rest, int page, string label, params object[] args)
         {
+            return Page(columns, rest, page, PageSize, label, args);
+        }
+
+        /// <summary>The same with size rows a page.</summary>
+        public static string Page(string columns, string rest, int page, int size, string label, params object[] args)
+        {
             int total = Convert.ToInt32(Table("select count(*) from " + rest, args).Rows[0][0]);
-            int pages = Math.Max(1, (total + PageSize - 1) / PageSize);
+            if (size < 1) size = PageSize;
+            int pages = Math.Max(1, (total + size - 1) / size);
             if (page < 1) page = 1;
-            DataTable dt = Table("select " + columns + " from " + rest + " limit " + ((page - 1) * PageSize) + "," + PageSize, args);
-            return JsonConvert.SerializeObject(dt) + "#" + PageSize + "#" + pages + "#" + total + "#" + string.Format(label, total);
+            DataTable dt = Table("select " + columns + " from " + rest + " limit " + ((page - 1) * size) + "," + size, args);
+            return JsonConvert.SerializeObject(dt) + "#" + size + "#" + pages + "#" + total + "#" + string.Format(label, total);
         }
 
         /// <summary>The upload folder shared by the stand-ins.</summary>
