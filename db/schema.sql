@@ -338,7 +338,7 @@ CREATE TABLE IF NOT EXISTS tb_product (
   idel INT NOT NULL DEFAULT 0
 );
 
--- 商品消费 (inum 数量, iprice_rmb 普通支付, iprice_card 储值卡支付)
+-- 商品消费 (inum 数量, iprice_rmb 普通支付, iprice_card 储值卡支付; 删除时 deltime 和 iadmin 为删除时间和操作人)
 CREATE TABLE IF NOT EXISTS tb_sale_product (
   id INT AUTO_INCREMENT PRIMARY KEY,
   ibranch INT NOT NULL DEFAULT 0,
@@ -353,7 +353,22 @@ CREATE TABLE IF NOT EXISTS tb_sale_product (
   itcb DECIMAL(12,2) NOT NULL DEFAULT 0,
   iadmin INT NOT NULL DEFAULT 0,
   addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  deltime DATETIME NULL,
   idel INT NOT NULL DEFAULT 0
+);
+
+-- 商品消费镜像 (服务器定时任务按日期 mdate 复制的 tb_sale_product 行; sid 为商品消费id)
+CREATE TABLE IF NOT EXISTS tb_mirror_product (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  mdate DATE NOT NULL,
+  ibranch INT NOT NULL DEFAULT 0,
+  sid INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iproduct INT NOT NULL DEFAULT 0,
+  inum INT NOT NULL DEFAULT 0,
+  iprice_rmb DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iprice_card DECIMAL(12,2) NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL
 );
 
 INSERT IGNORE INTO tb_branch (id, title, tel, ihq, sDepart) VALUES (1, 'CALLEZO总店', '020-88886666', 0, '0,1,2,3');

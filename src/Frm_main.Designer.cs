@@ -36,6 +36,8 @@ namespace CALLEZO
             this.btn_yy = new System.Windows.Forms.Button();
             this.btn_bind = new System.Windows.Forms.Button();
             this.btn_import = new System.Windows.Forms.Button();
+            this.btn_product = new System.Windows.Forms.Button();
+            this.btn_mirror = new System.Windows.Forms.Button();
             this.lbl_user = new System.Windows.Forms.Label();
             this.panel_fill = new System.Windows.Forms.Panel();
             this.panel_top.SuspendLayout();
@@ -51,6 +53,8 @@ namespace CALLEZO
             this.panel_top.Controls.Add(this.btn_yy);
             this.panel_top.Controls.Add(this.btn_bind);
             this.panel_top.Controls.Add(this.btn_import);
+            this.panel_top.Controls.Add(this.btn_product);
+            this.panel_top.Controls.Add(this.btn_mirror);
             this.panel_top.Controls.Add(this.lbl_user);
             this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_top.Location = new System.Drawing.Point(0, 0);
@@ -163,6 +167,36 @@ namespace CALLEZO
             this.btn_import.UseVisualStyleBackColor = false;
             this.btn_import.Click += new System.EventHandler(this.btn_import_Click);
             // 
+            // btn_product
+            // 
+            this.btn_product.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_product.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_product.FlatAppearance.BorderSize = 0;
+            this.btn_product.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_product.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_product.Location = new System.Drawing.Point(624, 9);
+            this.btn_product.Name = "btn_product";
+            this.btn_product.Size = new System.Drawing.Size(85, 33);
+            this.btn_product.TabIndex = 8;
+            this.btn_product.Text = "商品";
+            this.btn_product.UseVisualStyleBackColor = false;
+            this.btn_product.Click += new System.EventHandler(this.btn_product_Click);
+            // 
+            // btn_mirror
+            // 
+            this.btn_mirror.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_mirror.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_mirror.FlatAppearance.BorderSize = 0;
+            this.btn_mirror.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_mirror.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_mirror.Location = new System.Drawing.Point(712, 9);
+            this.btn_mirror.Name = "btn_mirror";
+            this.btn_mirror.Size = new System.Drawing.Size(85, 33);
+            this.btn_mirror.TabIndex = 9;
+            this.btn_mirror.Text = "商品消费镜像";
+            this.btn_mirror.UseVisualStyleBackColor = false;
+            this.btn_mirror.Click += new System.EventHandler(this.btn_mirror_Click);
+            // 
             // lbl_user
             // 
             this.lbl_user.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
@@ -254,6 +288,8 @@ namespace CALLEZO
         private System.Windows.Forms.Button btn_yy;
         private System.Windows.Forms.Button btn_bind;
         private System.Windows.Forms.Button btn_import;
+        private System.Windows.Forms.Button btn_product;
+        private System.Windows.Forms.Button btn_mirror;
         private System.Windows.Forms.Panel panel_fill;
     }
 }

@@ -71,6 +71,24 @@ namespace CALLEZO
             AddControlsTopanel(new dir_Mem.UCMem_import());
         }
 
+        private void btn_product_Click(object sender, EventArgs e)
+        {
+            setColor(btn_product);
+            AddControlsTopanel(new dir_Product.UCProduct_list());
+        }
+
+        private void btn_mirror_Click(object sender, EventArgs e)
+        {
+            //最新的商品消费镜像
+            string[] r = new CGlobal().GetDataReader("select mdate,count(*) from tb_mirror_product where ibranch=" + CStatic.uBranch.ToString() + " group by mdate order by mdate desc limit 1").Split('#');
+            if (r[0] != "1")
+            {
+                MessageBox.Show("暂无商品消费镜像.", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            new dir_Data.Frm_data_product(DateTime.Parse(r[1]), CStatic.GetInt(r[2])).Show();
+        }
+
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;//自动填充

@@ -218,6 +218,7 @@ namespace CALLEZO.dir_Product
         private void btn_select_Click(object sender, EventArgs e)
         {
             this._getnum = 1;
+            this.index_page.SelectedValue = "1";
             this.getlist();
         }
 

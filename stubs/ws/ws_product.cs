@@ -23,11 +23,47 @@ namespace CALLEZO.ws_product
         public string Result { get; private set; }
     }
 
+    public delegate void get_product_listCompletedEventHandler(object sender, get_product_listCompletedEventArgs e);
+
+    public class get_product_listCompletedEventArgs : EventArgs
+    {
+        public get_product_listCompletedEventArgs(string result) { Result = result; }
+        public string Result { get; private set; }
+    }
+
     public class ws_prod
     {
         const string AuthError = "身份验证错误.";
         public event get_product_salelistCompletedEventHandler get_product_salelistCompleted;
         public event get_product_IMCompletedEventHandler get_product_IMCompleted;
+        public event get_product_listCompletedEventHandler get_product_listCompleted;
+
+        /// <summary>Products: branch#class#hidden (0 valid, 1 hidden) (key CHANGEME); columns ID, a class, b name, c price.</summary>
+        public void get_product_listAsync(string token, string enc, string page)
+        {
+            string result = "0";
+            DataRow w = Db.Worker(token);
+            string[] f = DES.DecryptDES(enc, "CHANGEME").Split('#');
+            if (w != null && f.Length == 3 && f[0] == w["ibranch"].ToString())
+            {
+                string where = "tb_product as a left join tb_product_class as c on a.iclass=c.id where a.ibranch=@p0 and a.idel=@p2";
+                if (CStatic.GetInt(f[1]) > 0) where += " and a.iclass=@p1";
+                result = Db.Page("a.id as ID,c.title as a,a.title as b,a.iprice as c", where + " order by a.id", CStatic.GetInt(page), "",
+                    w["ibranch"], CStatic.GetInt(f[1]), CStatic.GetInt(f[2]));
+            }
+            if (get_product_listCompleted != null) get_product_listCompleted(this, new get_product_listCompletedEventArgs(result));
+        }
+
+        /// <summary>Changes product id: id#class#name#price#barcode#stock#hidden (key CHANGEME).</summary>
+        public string re_product_up(string token, string enc)
+        {
+            DataRow w = Db.Worker(token);
+            if (w == null) return AuthError;
+            string[] f = DES.DecryptDES(enc, "CHANGEME").Split('#');
+            if (f.Length != 7 || f[2] == "") return "参数错误.";
+            return Db.Exec("update tb_product set iclass=@p1,title=@p2,iprice=@p3,barcode=@p4,istock=@p5,idel=@p6 where id=@p0 and ibranch=@p7",
+                CStatic.GetInt(f[0]), CStatic.GetInt(f[1]), f[2], CStatic.GetFloat(f[3]), f[4], CStatic.GetInt(f[5]), CStatic.GetInt(f[6]), w["ibranch"]) > 0 ? "1" : "商品不存在.";
+        }
 
         /// <summary>Valid products with stock: class#keyword (key changeme); columns ID, a class, b name, c price, d stock.</summary>
         public void get_product_IMAsync(string token, string enc, string page)
@@ -122,7 +158,7 @@ namespace CALLEZO.ws_product
             int id = CStatic.GetInt(DES.DecryptDES(enc, "CHANGEME"));
             DataTable old = Db.Table("select mid,iproduct,inum,iprice_card from tb_sale_product where id=@p0 and ibranch=@p1 and idel=0", id, w["ibranch"]);
             if (old.Rows.Count == 0) return "记录不存在.";
-            Db.Exec("update tb_sale_product set idel=1,iadmin=@p1 where id=@p0", id, w["id"]);
+            Db.Exec("update tb_sale_product set idel=1,iadmin=@p1,deltime=now() where id=@p0", id, w["id"]);
             Db.Exec("update tb_product set istock=istock+@p0 where id=@p1", old.Rows[0]["inum"], old.Rows[0]["iproduct"]);
             Db.Exec("update member set iprice=iprice+@p0 where id=@p1", old.Rows[0]["iprice_card"], old.Rows[0]["mid"]);
             return "1";
