@@ -371,6 +371,55 @@ CREATE TABLE IF NOT EXISTS tb_mirror_product (
   addtime DATETIME NOT NULL
 );
 
+-- 盟客宝特惠商品类别 / 特惠商品 (logo 标题图片, pic1..pic4 内容图片: upimages_talratro 下的 yyyy/文件名; istatus 1 有效 0 下架)
+CREATE TABLE IF NOT EXISTS tb_talratro_class (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  title VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS tb_talratro_project (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  iclass INT NOT NULL DEFAULT 0,
+  orderid INT NOT NULL DEFAULT 100,
+  iprice_old DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  title VARCHAR(100) NOT NULL DEFAULT '',
+  cont TEXT,
+  logo VARCHAR(100) NOT NULL DEFAULT '',
+  pic1 VARCHAR(100) NOT NULL DEFAULT '',
+  pic2 VARCHAR(100) NOT NULL DEFAULT '',
+  pic3 VARCHAR(100) NOT NULL DEFAULT '',
+  pic4 VARCHAR(100) NOT NULL DEFAULT '',
+  istatus INT NOT NULL DEFAULT 1,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- 盟客宝特惠商品订单 (会员在小程序下单; istatus 0 待确认 1 已确认)
+CREATE TABLE IF NOT EXISTS tb_talratro_order (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  iproject INT NOT NULL DEFAULT 0,
+  iprice DECIMAL(12,2) NOT NULL DEFAULT 0,
+  istatus INT NOT NULL DEFAULT 0,
+  confirmtime DATETIME NULL,
+  iadmin INT NOT NULL DEFAULT 0,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+-- AS商圈报名 (title 活动/店名, cont 报名内容, istatus 0 待确认 1 成功 2 失败, confirmtime 确定时间)
+CREATE TABLE IF NOT EXISTS tb_asomo (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  ibranch INT NOT NULL DEFAULT 0,
+  mid INT NOT NULL DEFAULT 0,
+  title VARCHAR(100) NOT NULL DEFAULT '',
+  cont TEXT,
+  istatus INT NOT NULL DEFAULT 0,
+  confirmtime DATETIME NULL,
+  addtime DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
 INSERT IGNORE INTO tb_branch (id, title, tel, ihq, sDepart) VALUES (1, 'CALLEZO总店', '020-88886666', 0, '0,1,2,3');
 
 INSERT IGNORE INTO tb_Department (id, title, itc) VALUES (1, '店长', 20), (2, '美容师', 15), (3, '前台', 5), (4, '顾问', 10);
@@ -407,3 +456,5 @@ INSERT IGNORE INTO tb_product (id, ibranch, iclass, title, iprice, barcode, isto
 INSERT IGNORE INTO tb_qudao (id, ibranch, title) VALUES (1, 1, '朋友介绍'), (2, 1, '美团'), (3, 1, '小程序');
 
 INSERT IGNORE INTO topic_class (id, title) VALUES (1, '到店咨询'), (2, '电话回访'), (3, '投诉建议');
+
+INSERT IGNORE INTO tb_talratro_class (id, title) VALUES (1, '护肤特惠'), (2, '护理体验');

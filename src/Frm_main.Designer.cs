@@ -38,6 +38,8 @@ namespace CALLEZO
             this.btn_import = new System.Windows.Forms.Button();
             this.btn_product = new System.Windows.Forms.Button();
             this.btn_mirror = new System.Windows.Forms.Button();
+            this.btn_mkb = new System.Windows.Forms.Button();
+            this.btn_asomo = new System.Windows.Forms.Button();
             this.lbl_user = new System.Windows.Forms.Label();
             this.panel_fill = new System.Windows.Forms.Panel();
             this.panel_top.SuspendLayout();
@@ -55,6 +57,8 @@ namespace CALLEZO
             this.panel_top.Controls.Add(this.btn_import);
             this.panel_top.Controls.Add(this.btn_product);
             this.panel_top.Controls.Add(this.btn_mirror);
+            this.panel_top.Controls.Add(this.btn_mkb);
+            this.panel_top.Controls.Add(this.btn_asomo);
             this.panel_top.Controls.Add(this.lbl_user);
             this.panel_top.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_top.Location = new System.Drawing.Point(0, 0);
@@ -197,6 +201,36 @@ namespace CALLEZO
             this.btn_mirror.UseVisualStyleBackColor = false;
             this.btn_mirror.Click += new System.EventHandler(this.btn_mirror_Click);
             // 
+            // btn_mkb
+            // 
+            this.btn_mkb.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_mkb.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_mkb.FlatAppearance.BorderSize = 0;
+            this.btn_mkb.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_mkb.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_mkb.Location = new System.Drawing.Point(800, 9);
+            this.btn_mkb.Name = "btn_mkb";
+            this.btn_mkb.Size = new System.Drawing.Size(85, 33);
+            this.btn_mkb.TabIndex = 10;
+            this.btn_mkb.Text = "盟客宝";
+            this.btn_mkb.UseVisualStyleBackColor = false;
+            this.btn_mkb.Click += new System.EventHandler(this.btn_mkb_Click);
+            // 
+            // btn_asomo
+            // 
+            this.btn_asomo.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btn_asomo.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.btn_asomo.FlatAppearance.BorderSize = 0;
+            this.btn_asomo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btn_asomo.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btn_asomo.Location = new System.Drawing.Point(888, 9);
+            this.btn_asomo.Name = "btn_asomo";
+            this.btn_asomo.Size = new System.Drawing.Size(85, 33);
+            this.btn_asomo.TabIndex = 11;
+            this.btn_asomo.Text = "AS商圈预约";
+            this.btn_asomo.UseVisualStyleBackColor = false;
+            this.btn_asomo.Click += new System.EventHandler(this.btn_asomo_Click);
+            // 
             // lbl_user
             // 
             this.lbl_user.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
@@ -206,51 +240,6 @@ namespace CALLEZO
             this.lbl_user.Size = new System.Drawing.Size(130, 20);
             this.lbl_user.TabIndex = 0;
             this.lbl_user.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // btn_oa
-            // 
-            this.btn_oa.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_oa.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.btn_oa.FlatAppearance.BorderSize = 0;
-            this.btn_oa.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btn_oa.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_oa.Location = new System.Drawing.Point(10, 9);
-            this.btn_oa.Name = "btn_oa";
-            this.btn_oa.Size = new System.Drawing.Size(100, 33);
-            this.btn_oa.TabIndex = 1;
-            this.btn_oa.Text = "办公OA";
-            this.btn_oa.UseVisualStyleBackColor = false;
-            this.btn_oa.Click += new System.EventHandler(this.btn_oa_Click);
-            // 
-            // btn_card
-            // 
-            this.btn_card.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_card.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.btn_card.FlatAppearance.BorderSize = 0;
-            this.btn_card.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btn_card.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_card.Location = new System.Drawing.Point(115, 9);
-            this.btn_card.Name = "btn_card";
-            this.btn_card.Size = new System.Drawing.Size(100, 33);
-            this.btn_card.TabIndex = 2;
-            this.btn_card.Text = "会员卡";
-            this.btn_card.UseVisualStyleBackColor = false;
-            this.btn_card.Click += new System.EventHandler(this.btn_card_Click);
-            // 
-            // btn_sale
-            // 
-            this.btn_sale.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btn_sale.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.btn_sale.FlatAppearance.BorderSize = 0;
-            this.btn_sale.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btn_sale.Font = new System.Drawing.Font("微软雅黑", 10F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.btn_sale.Location = new System.Drawing.Point(220, 9);
-            this.btn_sale.Name = "btn_sale";
-            this.btn_sale.Size = new System.Drawing.Size(100, 33);
-            this.btn_sale.TabIndex = 3;
-            this.btn_sale.Text = "销售";
-            this.btn_sale.UseVisualStyleBackColor = false;
-            this.btn_sale.Click += new System.EventHandler(this.btn_sale_Click);
             // 
             // panel_fill
             // 
@@ -290,6 +279,8 @@ namespace CALLEZO
         private System.Windows.Forms.Button btn_import;
         private System.Windows.Forms.Button btn_product;
         private System.Windows.Forms.Button btn_mirror;
+        private System.Windows.Forms.Button btn_mkb;
+        private System.Windows.Forms.Button btn_asomo;
         private System.Windows.Forms.Panel panel_fill;
     }
 }

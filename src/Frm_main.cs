@@ -29,6 +29,18 @@ namespace CALLEZO
             btn_css.btn_set_Select_coler(btn);
         }
 
+        private void btn_mirror_Click(object sender, EventArgs e)
+        {
+            //最新的商品消费镜像
+            string[] r = new CGlobal().GetDataReader("select mdate,count(*) from tb_mirror_product where ibranch=" + CStatic.uBranch.ToString() + " group by mdate order by mdate desc limit 1").Split('#');
+            if (r[0] != "1")
+            {
+                MessageBox.Show("暂无商品消费镜像.", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            new dir_Data.Frm_data_product(DateTime.Parse(r[1]), CStatic.GetInt(r[2])).Show();
+        }
+
         private void btn_sale_Click(object sender, EventArgs e)
         {
             setColor(btn_sale);
@@ -77,16 +89,16 @@ namespace CALLEZO
             AddControlsTopanel(new dir_Product.UCProduct_list());
         }
 
-        private void btn_mirror_Click(object sender, EventArgs e)
+        private void btn_mkb_Click(object sender, EventArgs e)
         {
-            //最新的商品消费镜像
-            string[] r = new CGlobal().GetDataReader("select mdate,count(*) from tb_mirror_product where ibranch=" + CStatic.uBranch.ToString() + " group by mdate order by mdate desc limit 1").Split('#');
-            if (r[0] != "1")
-            {
-                MessageBox.Show("暂无商品消费镜像.", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            new dir_Data.Frm_data_product(DateTime.Parse(r[1]), CStatic.GetInt(r[2])).Show();
+            setColor(btn_mkb);
+            AddControlsTopanel(new dir_TALRATRO.UCMKB_index());
+        }
+
+        private void btn_asomo_Click(object sender, EventArgs e)
+        {
+            setColor(btn_asomo);
+            AddControlsTopanel(new dir_TALRATRO.UCMKB_ASomo());
         }
 
         private void AddControlsTopanel(Control c)

@@ -250,6 +250,7 @@ namespace CALLEZO.dir_TALRATRO
         private void btn_select_Click(object sender, EventArgs e)
         {
             _getnum = 1;
+            index_page.SelectedValue = "1";
             getlist();
         }
 

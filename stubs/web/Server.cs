@@ -54,6 +54,7 @@ namespace CALLEZO.web
                 int op = q.ContainsKey("op") ? int.Parse(q["op"]) : 0;
                 string str = q.ContainsKey("str") ? q["str"] : "";
                 if (path == "/IFpcec_sale.php") body = Json(Sale(op, str));
+                else if (path == "/IFec_talratro.php") body = Json(Talratro(op, str));
                 else if (path.StartsWith("/upimages") && !path.Contains("..") && File.Exists(Db.UploadPath + path))
                 {
                     body = File.ReadAllBytes(Db.UploadPath + path);
@@ -121,6 +122,17 @@ namespace CALLEZO.web
                     + "values (@p0,@p1,@p2,4,@p3,@p4,@p5,@p6,@p7,@p8,@p9,now())", card.Rows[0]["ibranch"], ToInt(f[0]), card.Rows[0]["iproject"], ToInt(f[1]),
                     uses, ToInt(f[3]), ToInt(f[4]), ToInt(f[5]), ToInt(f[6]), ToFloat(f[7]));
                 return Reply(1, (left - uses).ToString());
+            }
+            return Reply(0, "未知操作.");
+        }
+
+        /// <summary>IFec_talratro.php: op 5 the special-offer categories; op 6 one special-offer product.</summary>
+        static DataTable Talratro(int op, string str)
+        {
+            if (op == 5) return Db.Table("select id,title from tb_talratro_class order by id");
+            if (op == 6)
+            {
+                return Db.Table("select id,istatus,iclass,title,iprice_old,iprice,cont,orderid,logo,pic1,pic2,pic3,pic4 from tb_talratro_project where id=@p0", ToInt(str));
             }
             return Reply(0, "未知操作.");
         }

@@ -1,5 +1,5 @@
-// Stand-in for the vendor's web service ws_mkt (proxy CALLEZO.ws_mkt.ws_mkt): reception records and bookings,
-// done on the MariaDB database for the branch of the token's worker.
+// Stand-in for the vendor's web service ws_mkt (proxy CALLEZO.ws_mkt.ws_mkt): reception records, bookings and AS
+// sign-ups, done on the MariaDB database for the branch of the token's worker.
 using System;
 using System.Data;
 using CALLEZO.d_code;
@@ -134,6 +134,36 @@ namespace CALLEZO.ws_mkt
             DataRow w = Db.Worker(token);
             if (w == null) return AuthError;
             return Db.Exec("update tb_topic set idel=1,iadmin=@p2 where id=@p0 and ibranch=@p1 and idel=0", CStatic.GetInt(id), w["ibranch"], w["id"]) > 0 ? "1" : "接待记录不存在.";
+        }
+
+        /// <summary>
+        /// AS sign-ups: page size#status (100 all, 0 pending, 1 success, 2 failed)#added flag#from#to#name#activity, not encrypted;
+        /// columns id, a signed up, b activity, c content, d status, e confirmed.
+        /// </summary>
+        public string asomo_list(string token, string filter, string page)
+        {
+            DataRow w = Db.Worker(token);
+            string[] f = filter.Split('#');
+            if (w == null || f.Length != 7) return "0";
+            string where = "tb_asomo as a left join member as b on a.mid=b.id where a.ibranch=@p0";
+            if (f[1] != "100") where += " and a.istatus=@p1";
+            if (f[2] == "1") where += " and a.addtime>=@p2 and a.addtime<@p3";
+            if (f[5] != "") where += " and b.title like @p4";
+            if (f[6] != "") where += " and a.title like @p5";
+            return Db.Page("a.id,date_format(a.addtime,'%Y-%m-%d %H:%i') as a,a.title as b,a.cont as c,case a.istatus when 1 then '成功' when 2 then '失败' else '待确认' end as d,"
+                + "ifnull(date_format(a.confirmtime,'%Y-%m-%d %H:%i'),'') as e", where + " order by a.addtime desc,a.id desc", CStatic.GetInt(page), CStatic.GetInt(f[0]), "",
+                w["ibranch"], CStatic.GetInt(f[1]), Date(f[3]), Date(f[4]).AddDays(1), "%" + f[5] + "%", "%" + f[6] + "%");
+        }
+
+        /// <summary>Sets sign-up id's status (0 pending, 1 success, 2 failed) and memo: id#status#memo.</summary>
+        public string re_asomo_up(string token, string data)
+        {
+            DataRow w = Db.Worker(token);
+            if (w == null) return AuthError;
+            string[] f = data.Split(new[] { '#' }, 3);
+            if (f.Length != 3) return "参数错误.";
+            return Db.Exec("update tb_asomo set istatus=@p1,cont=@p2,confirmtime=if(@p1=0,null,now()) where id=@p0 and ibranch=@p3",
+                CStatic.GetInt(f[0]), CStatic.GetInt(f[1]), f[2], w["ibranch"]) > 0 ? "1" : "报名不存在.";
         }
     }
 }

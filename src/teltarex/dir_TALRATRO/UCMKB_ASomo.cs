@@ -85,6 +85,7 @@ namespace CALLEZO.dir_TALRATRO
 		private void btn_select_Click(object sender, EventArgs e)
 		{
 			this._getnum = 1;
+			this.index_page.SelectedValue = "1";
 			this.getlist();
 		}
 
