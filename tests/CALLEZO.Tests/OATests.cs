@@ -54,6 +54,7 @@ namespace CALLEZO.Tests
         [Fact]
         public void Activity_with_header_image_is_listed_changed_and_deleted()
         {
+            UI.Web();
             string jpg = Path.Combine(Path.GetTempPath(), "act_head.jpg");
             using (var bmp = new System.Drawing.Bitmap(30, 12)) bmp.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
             Frm_main main = UI.Main("btn_oa");
@@ -87,6 +88,7 @@ namespace CALLEZO.Tests
             {
                 Assert.Equal(tag, UI.Find<TextBox>(f, "ui_title").Text);
                 Assert.Equal(pic, UI.Find<PictureBox>(f, "ui_imges").Tag);
+                Assert.NotNull(UI.Find<PictureBox>(f, "ui_imges").Image);
                 UI.Find<TextBox>(f, "ui_title").Text = tag + "改";
                 UI.Find<CheckBox>(f, "ui_wechat").Checked = true;
                 UI.Click(f, "kryptonButton2");
