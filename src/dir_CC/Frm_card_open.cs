@@ -7,7 +7,6 @@ namespace CALLEZO.dir_CC
     public partial class Frm_card_open : Form
     {
         int _mid;
-        CGlobal mycg = new CGlobal();
         ws_mem.ws_mem mymem = new ws_mem.ws_mem();
         public Frm_card_open(int _mid2)
         {
@@ -27,33 +26,15 @@ namespace CALLEZO.dir_CC
             ui_paytime.Enabled = CStatic._GetUQx(CStatic.uQx, 207);
             if (_mid > 0)
             {
-                getmem("a.id=" + _mid.ToString());
+                _mid = c_member.find("a.id=" + _mid.ToString(), ui_card, lbl_mem);
                 ui_card.ReadOnly = true;
                 btn_find.Enabled = false;
             }
         }
 
-        /// <summary>
-        /// 读取会员
-        /// </summary>
-        private void getmem(string where)
-        {
-            string[] r = mycg.GetDataReader("select a.id,a.title,a.card,a.tel,a.iprice from member as a where a.idel=0 and a.ibranch=" + CStatic.uBranch.ToString() + " and " + where).Split('#');
-            if (r[0] != "1")
-            {
-                MessageBox.Show("没有找到此卡号的会员.", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            _mid = CStatic.GetInt(r[1]);
-            ui_card.Text = r[3];
-            lbl_mem.Text = "姓名：" + r[2] + "    电话：" + r[4] + "    储值余额：" + r[5];
-        }
-
         private void btn_find_Click(object sender, EventArgs e)
         {
-            _mid = 0;
-            lbl_mem.Text = "";
-            getmem("a.card='" + CStatic.GetStr(ui_card.Text).Replace("\\", "\\\\").Replace("'", "''") + "'");
+            _mid = c_member.find(c_member.by_card(ui_card.Text), ui_card, lbl_mem);
         }
 
         private void btn_add_Click(object sender, EventArgs e)

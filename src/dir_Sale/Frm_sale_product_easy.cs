@@ -64,17 +64,7 @@ namespace CALLEZO.dir_Sale
 
         private void btn_find_Click(object sender, EventArgs e)
         {
-            _mid = 0;
-            string[] r = mycg.GetDataReader("select id,title,tel,iprice from member where idel=0 and ibranch=" + CStatic.uBranch.ToString()
-                + " and card='" + CStatic.GetStr(ui_card.Text).Replace("\\", "\\\\").Replace("'", "''") + "'").Split('#');
-            if (r[0] != "1")
-            {
-                lbl_mem.Text = "";
-                MessageBox.Show("没有找到此卡号的会员.", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            _mid = CStatic.GetInt(r[1]);
-            lbl_mem.Text = "姓名：" + r[2] + "    电话：" + r[3] + "    储值余额：" + r[4];
+            _mid = c_member.find(c_member.by_card(ui_card.Text), ui_card, lbl_mem);
         }
 
         private void btn_add_Click(object sender, EventArgs e)

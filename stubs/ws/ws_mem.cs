@@ -128,9 +128,10 @@ namespace CALLEZO.ws_mem
         {
             DataRow w = Db.Worker(token);
             if (w == null) return AuthError;
-            DataTable old = Db.Table("select mid,iprice from card_recharge where id=@p0 and ibranch=@p1 and idel=0", CStatic.GetInt(DES.DecryptDES(data, "YOUR_KEY")), w["ibranch"]);
+            int id = CStatic.GetInt(DES.DecryptDES(data, "YOUR_KEY"));
+            DataTable old = Db.Table("select mid,iprice from card_recharge where id=@p0 and ibranch=@p1 and idel=0", id, w["ibranch"]);
             if (old.Rows.Count == 0) return "记录不存在.";
-            Db.Exec("update card_recharge set idel=1,iadmin=@p1 where id=@p0", CStatic.GetInt(DES.DecryptDES(data, "YOUR_KEY")), w["id"]);
+            Db.Exec("update card_recharge set idel=1,iadmin=@p1 where id=@p0", id, w["id"]);
             Db.Exec("update member set iprice=iprice-@p0 where id=@p1", old.Rows[0]["iprice"], old.Rows[0]["mid"]);
             return "1";
         }
