@@ -16,10 +16,6 @@ namespace CALLEZO.Tests
             return CStatic.GetInt(UI.Sql("select id from member where card='" + card + "'").Split('#')[1]);
         }
 
-        static T Opened<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().Last();
-        }
 
         static string Balance(int mid)
         {
@@ -33,7 +29,7 @@ namespace CALLEZO.Tests
             int mid = Member(out card);
             Frm_main main = UI.Main("btn_card");
             UI.Click(main, "btn_cz_add");
-            var f = Opened<dir_CC.Frm_card_open>();
+            var f = UI.Opened<dir_CC.Frm_card_open>();
             UI.Find<TextBox>(f, "ui_card").Text = card;
             UI.Click(f, "btn_find");
             Assert.Contains("王小美", UI.Find<Label>(f, "lbl_mem").Text);
@@ -80,7 +76,7 @@ namespace CALLEZO.Tests
             int mid = Member(out card);
             Frm_main main = UI.Main("btn_card");
             UI.Click(main, "btn_ci_add");
-            var f = Opened<dir_CC.Frm_ci_add>();
+            var f = UI.Opened<dir_CC.Frm_ci_add>();
             UI.Find<TextBox>(f, "ui_card").Text = card;
             UI.Click(f, "btn_find");
             UI.Pick(f, "ui_class", "1");
@@ -126,7 +122,7 @@ namespace CALLEZO.Tests
             Member(out card);
             Frm_main main = UI.Main("btn_card");
             UI.Click(main, "btn_si_add");
-            var f = Opened<dir_CC.Frm_si_add>();
+            var f = UI.Opened<dir_CC.Frm_si_add>();
             UI.Find<TextBox>(f, "ui_card").Text = card;
             UI.Click(f, "btn_find");
             Assert.Equal(new[] { "请选择时卡类型.  " }, UI.Modal(() => { UI.Find<ComboBox>(f, "ui_class").SelectedIndex = -1; UI.Click(f, "btn_add"); }));
@@ -158,20 +154,20 @@ namespace CALLEZO.Tests
             Assert.Equal("管理员", UI.Find<Label>(cc, "lbl_service").Text);
 
             UI.Click(cc, "btn_card_open");
-            Assert.Contains("赵六", UI.Find<Label>(Opened<dir_CC.Frm_card_open>(), "lbl_mem").Text);
+            Assert.Contains("赵六", UI.Find<Label>(UI.Opened<dir_CC.Frm_card_open>(), "lbl_mem").Text);
             UI.Click(cc, "btn_ci_add");
-            Assert.Equal(card, UI.Find<TextBox>(Opened<dir_CC.Frm_ci_add>(), "ui_card").Text);
+            Assert.Equal(card, UI.Find<TextBox>(UI.Opened<dir_CC.Frm_ci_add>(), "ui_card").Text);
             UI.Click(cc, "btn_si_add");
-            Assert.Equal(card, UI.Find<TextBox>(Opened<dir_CC.Frm_si_add>(), "ui_card").Text);
+            Assert.Equal(card, UI.Find<TextBox>(UI.Opened<dir_CC.Frm_si_add>(), "ui_card").Text);
             UI.Click(cc, "btn_card_open_list");
-            Assert.Equal(mid.ToString(), UI.Find<TextBox>(Opened<dir_Card.Frm_card_open_list>(), "s_memid").Text);
+            Assert.Equal(mid.ToString(), UI.Find<TextBox>(UI.Opened<dir_Card.Frm_card_open_list>(), "s_memid").Text);
             UI.Click(cc, "btn_ci_list");
-            Assert.Equal(mid.ToString(), UI.Find<TextBox>(Opened<dir_Card.Frm_ci_list>(), "s_memid").Text);
+            Assert.Equal(mid.ToString(), UI.Find<TextBox>(UI.Opened<dir_Card.Frm_ci_list>(), "s_memid").Text);
             UI.Click(cc, "btn_time_list");
-            Assert.Equal(mid.ToString(), UI.Find<TextBox>(Opened<dir_Card.Frm_time_list>(), "s_memid").Text);
+            Assert.Equal(mid.ToString(), UI.Find<TextBox>(UI.Opened<dir_Card.Frm_time_list>(), "s_memid").Text);
 
             UI.Click(cc, "btn_mem_up");
-            var up = Opened<dir_CC.Frm_mem_up>();
+            var up = UI.Opened<dir_CC.Frm_mem_up>();
             Assert.Equal("赵六", UI.Find<TextBox>(up, "ui_title").Text);
             UI.Find<TextBox>(up, "ui_tel").Text = "13912345678";
             UI.Pick(up, "ui_class", "2");

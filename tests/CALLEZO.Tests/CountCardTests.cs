@@ -10,29 +10,19 @@ namespace CALLEZO.Tests
 {
     public class CountCardTests
     {
-        static int Id(string sql)
-        {
-            return CStatic.GetInt(UI.Sql(sql).Split('#')[1]);
-        }
 
         /// <summary>A VIP member with balance 300, an unpaid debt of 50 and a 10-use count card.</summary>
         static int Member(out string card, out int ci)
         {
             card = "K" + UI.Tag();
             UI.Sql("insert into member (ibranch,title,card,tel,cardclass,iprice) values (1,'周九','" + card + "','13600000000',2,300)");
-            int mid = Id("select id from member where card='" + card + "'");
+            int mid = UI.Id("select id from member where card='" + card + "'");
             UI.Sql("insert into tb_qiankuan (ibranch,mid,cont,iprice) values (1," + mid + ",'护理欠款',50)");
             UI.Sql("insert into card_ci (ibranch,mid,iclass,iadd,paytime) values (1," + mid + ",1,10,now())");
-            ci = Id("select id from card_ci where mid=" + mid);
+            ci = UI.Id("select id from card_ci where mid=" + mid);
             return mid;
         }
 
-        static void Swipe(Form f, string card)
-        {
-            TextBox key = UI.Find<TextBox>(f, "ui_key");
-            key.Text = card;
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(key, new object[] { new KeyPressEventArgs('\r') });
-        }
 
         [Fact]
         public void Swiping_a_card_shows_the_member_and_an_unknown_card_clears_it()
@@ -43,7 +33,7 @@ namespace CALLEZO.Tests
             UI.Login();
             var f = new dir_Sale.Frm_sale_ci();
             f.Show();
-            Swipe(f, card);
+            UI.Enter(UI.Find<TextBox>(f, "ui_key"), card);
             Label name = UI.Find<Label>(f, "lbl_username");
             Assert.Equal("周九[13600000000]VIP会员", name.Text);
             Assert.Equal("8", UI.Find<Label>(f, "lbl_zk").Text);
@@ -53,7 +43,7 @@ namespace CALLEZO.Tests
             Assert.Equal("面部护理10次卡", g.Rows[0].Cells["title"].Value);
             Assert.Equal("10", g.Rows[0].Cells["iyu"].Value.ToString());
 
-            Assert.Equal(new[] { "此卡为空卡.  " }, UI.Modal(() => Swipe(f, "NOCARD" + UI.Tag())));
+            Assert.Equal(new[] { "此卡为空卡.  " }, UI.Modal(() => UI.Enter(UI.Find<TextBox>(f, "ui_key"), "NOCARD" + UI.Tag())));
             Assert.Equal("", name.Tag);
             Assert.Null(g.DataSource);
             f.Close();
@@ -68,7 +58,7 @@ namespace CALLEZO.Tests
             UI.Login();
             var f = new dir_Sale.Frm_sale_ci();
             f.Show();
-            Swipe(f, card);
+            UI.Enter(UI.Find<TextBox>(f, "ui_key"), card);
             DataGridView g = UI.Find<DataGridView>(f, "dgva");
             string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             int pdfs = Directory.Exists(pdf) ? Directory.GetFiles(pdf).Length : 0;
@@ -110,7 +100,7 @@ namespace CALLEZO.Tests
             int mid = Member(out card, out ci);
             for (int i = 0; i < 15; i++)
                 UI.Sql("insert into tb_qiankuan (ibranch,mid,cont,iprice,addtime) values (1," + mid + ",'旧欠款" + i + "',10,now()-interval " + (i + 1) + " hour)");
-            int debt = Id("select id from tb_qiankuan where cont='护理欠款' and mid=" + mid);
+            int debt = UI.Id("select id from tb_qiankuan where cont='护理欠款' and mid=" + mid);
             UI.Login();
             var page = new dir_Sale.UCSale_qiankuan_list();
             Form host = UI.Host(page);
@@ -137,7 +127,7 @@ namespace CALLEZO.Tests
             Assert.Equal("护理欠款", lg.Rows[row].Cells["b"].Value);
 
             UI.ClickCell(lg, row, "btn_cc");
-            var up = Application.OpenForms.OfType<dir_Sale.Frm_qiankuan_up>().Last();
+            var up = UI.Opened<dir_Sale.Frm_qiankuan_up>();
             Assert.Equal("未还", UI.Find<Label>(up, "lbl_status").Text);
             Assert.Equal(new[] { "操作完毕" }, UI.Modal(() => UI.Click(up, "btn_hk")));
             UI.Find<RadioButton>(list, "s_istatus1").Checked = true;
@@ -147,7 +137,7 @@ namespace CALLEZO.Tests
             Assert.Equal("50", lg.Rows[0].Cells["g"].Value.ToString());
 
             UI.ClickCell(lg, 0, "btn_aa");
-            Assert.Equal(card, UI.Find<Label>(Application.OpenForms.OfType<dir_CC.Frm_CC>().Last(), "lbl_card").Text);
+            Assert.Equal(card, UI.Find<Label>(UI.Opened<dir_CC.Frm_CC>(), "lbl_card").Text);
             foreach (Form o in Application.OpenForms.OfType<dir_CC.Frm_CC>().ToList()) o.Close();
             list.Close();
             host.Close();

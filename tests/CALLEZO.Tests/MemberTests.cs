@@ -10,15 +10,11 @@ namespace CALLEZO.Tests
 {
     public class MemberTests
     {
-        static int Id(string sql)
-        {
-            return CStatic.GetInt(UI.Sql(sql).Split('#')[1]);
-        }
 
         static int Member(string card, string name, string tel, int service = 1)
         {
             UI.Sql("insert into member (ibranch,title,card,tel,cardclass,iservice,iqudao,igold) values (1,'" + name + "','" + card + "','" + tel + "',1," + service + ",2,100)");
-            return Id("select id from member where card='" + card + "'");
+            return UI.Id("select id from member where card='" + card + "'");
         }
 
         [Fact]
@@ -42,9 +38,7 @@ namespace CALLEZO.Tests
             var seen = UI.Modal(() => UI.ClickCell(g, 0, "btn_cc"), f =>
             {
                 Assert.Contains("郑十一", UI.Find<Label>(f, "lbl_mem").Text);
-                TextBox id = UI.Find<TextBox>(f, "ui_cardid");
-                id.Text = "IC" + tag;
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(id, new object[] { new KeyPressEventArgs('\r') });
+                UI.Enter(UI.Find<TextBox>(f, "ui_cardid"), "IC" + tag);
             });
             Assert.Equal(new[] { "会员卡绑定", "绑定完毕." }, seen);
             UI.Click(main, "btn_select");
@@ -99,7 +93,7 @@ namespace CALLEZO.Tests
             int mid = Member("R" + tag, "林" + tag, "132" + tag.Substring(5));
             for (int i = 0; i < 16; i++)
                 UI.Sql("insert into tb_topic (ibranch,mid,iclass,ireception_admin,itime,cont) values (1," + mid + "," + (i == 0 ? 2 : 1) + ",1,now()-interval " + i + " hour,'咨询" + i + "')");
-            int first = Id("select id from tb_topic where cont='咨询0' and mid=" + mid);
+            int first = UI.Id("select id from tb_topic where cont='咨询0' and mid=" + mid);
             Frm_main main = UI.Main("btn_topic");
             DataGridView g = UI.Find<DataGridView>(main, "dataGridView1");
             UI.Find<TextBox>(main, "s_name").Text = "林" + tag;
@@ -117,11 +111,11 @@ namespace CALLEZO.Tests
             Assert.Equal("电话回访", g.Rows[0].Cells["c"].Value);
 
             UI.ClickCell(g, 0, "btn_cc");
-            Assert.Equal("R" + tag, UI.Find<Label>(Application.OpenForms.OfType<dir_CC.Frm_CC>().Last(), "lbl_card").Text);
-            Application.OpenForms.OfType<dir_CC.Frm_CC>().Last().Close();
+            Assert.Equal("R" + tag, UI.Find<Label>(UI.Opened<dir_CC.Frm_CC>(), "lbl_card").Text);
+            UI.Opened<dir_CC.Frm_CC>().Close();
 
             UI.ClickCell(g, 0, "btn_aa");
-            var up = Application.OpenForms.OfType<dir_Mem.Frm_reception_up>().Last();
+            var up = UI.Opened<dir_Mem.Frm_reception_up>();
             Assert.Equal("咨询0", UI.Find<RichTextBox>(up, "ui_cont").Text);
             UI.Find<RichTextBox>(up, "ui_cont").Text = "已回访";
             UI.Pick(up, "ui_class", "3");
@@ -143,10 +137,10 @@ namespace CALLEZO.Tests
             string tag = UI.Tag();
             int mid = Member("Y" + tag, "何" + tag, "131" + tag.Substring(5));
             UI.Sql("insert into tb_act (ibranch,iclass,sdate,edate,title,igold) values (1,3,now(),now()+interval 9 day,'体验" + tag + "',10)");
-            int act = Id("select id from tb_act where title='体验" + tag + "'");
+            int act = UI.Id("select id from tb_act where title='体验" + tag + "'");
             for (int i = 0; i < 26; i++)
                 UI.Sql("insert into tb_yuyue (ibranch,mid,itip_class,itip_title,itip_time,addtime) values (1," + mid + "," + act + ",'预约" + i + "',now()+interval " + i + " day,now()-interval " + i + " minute)");
-            int first = Id("select id from tb_yuyue where itip_title='预约0' and mid=" + mid);
+            int first = UI.Id("select id from tb_yuyue where itip_title='预约0' and mid=" + mid);
             Frm_main main = UI.Main("btn_yy");
             DataGridView g = UI.Find<DataGridView>(main, "dataGridView1");
             UI.Find<TextBox>(main, "s_memid").Text = mid.ToString();
@@ -169,7 +163,7 @@ namespace CALLEZO.Tests
             Assert.Equal("预约1", g.Rows[0].Cells["f"].Value);
 
             UI.ClickCell(g, UI.Row(g, "id", first.ToString()), "btn_aa");
-            var f = Application.OpenForms.OfType<dir_Mem.Frm_yuyue_up>().Last();
+            var f = UI.Opened<dir_Mem.Frm_yuyue_up>();
             Assert.Equal("10", UI.Find<TextBox>(f, "ui_igold_act").Text);
             UI.Find<RadioButton>(f, "s_over1").Checked = true;
             UI.Find<TextBox>(f, "ui_igold").Text = "8";
@@ -181,7 +175,7 @@ namespace CALLEZO.Tests
             Assert.Equal("已到访", g.Rows[0].Cells["g"].Value);
 
             UI.ClickCell(g, 0, "btn_aa");
-            f = Application.OpenForms.OfType<dir_Mem.Frm_yuyue_up>().Last();
+            f = UI.Opened<dir_Mem.Frm_yuyue_up>();
             Assert.Equal(new[] { "您确认要删除操作？", "操作完毕！" }, UI.Modal(() => UI.Click(f, "kryptonButton2")));
             UI.Click(main, "btn_select");
             Assert.Null(g.DataSource);
@@ -193,7 +187,7 @@ namespace CALLEZO.Tests
         {
             string tag = UI.Tag();
             UI.Sql("insert into tb_worker (title,pwd,username,workcard,qx,ibranch) values ('g" + tag + "','pw','顾问乙','" + tag + "','0,803,-8',1)");
-            int wid = Id("select id from tb_worker where workcard='" + tag + "'");
+            int wid = UI.Id("select id from tb_worker where workcard='" + tag + "'");
             Member("G" + tag, "他人客户", "13000000000", 1);
             Member("H" + tag, "自己客户", "13000000001", wid);
             UI.Sql("insert into tb_yuyue (ibranch,mid,itip_title) select 1,id,'" + tag + "' from member where card in ('G" + tag + "','H" + tag + "')");

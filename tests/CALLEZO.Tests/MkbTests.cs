@@ -10,10 +10,6 @@ namespace CALLEZO.Tests
 {
     public class MkbTests
     {
-        static int Id(string sql)
-        {
-            return CStatic.GetInt(UI.Sql(sql).Split('#')[1]);
-        }
 
         static void Link(Control root, string name)
         {
@@ -71,11 +67,11 @@ namespace CALLEZO.Tests
         {
             string tag = UI.Tag();
             UI.Sql("insert into member (ibranch,title,card,tel) values (1,'订单客户','O" + tag + "','139" + tag.Substring(5) + "')");
-            int mid = Id("select id from member where card='O" + tag + "'");
+            int mid = UI.Id("select id from member where card='O" + tag + "'");
             UI.Sql("insert into tb_talratro_project (ibranch,iclass,title,iprice) values (1,1,'面膜" + tag + "',99)");
-            int pid = Id("select id from tb_talratro_project where title='面膜" + tag + "'");
+            int pid = UI.Id("select id from tb_talratro_project where title='面膜" + tag + "'");
             UI.Sql("insert into tb_talratro_order (ibranch,mid,iproject,iprice) values (1," + mid + "," + pid + ",99)");
-            int oid = Id("select id from tb_talratro_order where mid=" + mid);
+            int oid = UI.Id("select id from tb_talratro_order where mid=" + mid);
             Frm_main main = UI.Main("btn_mkb");
             DataGridView g = UI.Find<DataGridView>(main, "dataGridView1");
             int row = UI.Row(g, "ID", oid.ToString());
@@ -91,7 +87,7 @@ namespace CALLEZO.Tests
         {
             string tag = UI.Tag();
             UI.Sql("insert into member (ibranch,title,card,tel,cardclass) values (1,'预约客" + tag + "','B" + tag + "','13900000000',1)");
-            int mid = Id("select id from member where card='B" + tag + "'");
+            int mid = UI.Id("select id from member where card='B" + tag + "'");
             for (int i = 0; i < 26; i++)
                 UI.Sql("insert into tb_yuyue (ibranch,mid,itip_title,itip_time,imkb) values (1," + mid + ",'小程序" + i + "',now()," + (i == 25 ? 0 : 1) + ")");
             Frm_main main = UI.Main("btn_mkb");
@@ -114,9 +110,9 @@ namespace CALLEZO.Tests
             UI.Find<RadioButton>(main, "s_over0").Checked = true;
             UI.Click(main, "btn_select");
             UI.ClickCell(g, 0, "btn_aa");
-            Assert.StartsWith("小程序", UI.Find<RichTextBox>(Application.OpenForms.OfType<dir_Mem.Frm_yuyue_up>().Last(), "ui_itip_title").Text);
+            Assert.StartsWith("小程序", UI.Find<RichTextBox>(UI.Opened<dir_Mem.Frm_yuyue_up>(), "ui_itip_title").Text);
             UI.ClickCell(g, 0, "btn_cc");
-            Assert.Equal("B" + tag, UI.Find<Label>(Application.OpenForms.OfType<dir_CC.Frm_CC>().Last(), "lbl_card").Text);
+            Assert.Equal("B" + tag, UI.Find<Label>(UI.Opened<dir_CC.Frm_CC>(), "lbl_card").Text);
             foreach (Form o in Application.OpenForms.Cast<Form>().Where(o => o is dir_CC.Frm_CC || o is dir_Mem.Frm_yuyue_up).ToList()) o.Close();
             main.Close();
         }
@@ -126,7 +122,7 @@ namespace CALLEZO.Tests
         {
             string tag = UI.Tag();
             UI.Sql("insert into member (ibranch,title,card) values (1,'商圈客" + tag + "','A" + tag + "')");
-            int mid = Id("select id from member where card='A" + tag + "'");
+            int mid = UI.Id("select id from member where card='A" + tag + "'");
             for (int i = 0; i < 26; i++)
                 UI.Sql("insert into tb_asomo (ibranch,mid,title,cont,istatus) values (1," + mid + ",'" + (i == 0 ? "美甲店" : "咖啡店") + tag + "','报名" + i + "'," + (i == 25 ? 2 : 0) + ")");
             Frm_main main = UI.Main("btn_asomo");
@@ -150,7 +146,7 @@ namespace CALLEZO.Tests
             Assert.Equal(1, g.Rows.Count);
 
             UI.ClickCell(g, 0, "btn_aa");
-            var f = Application.OpenForms.OfType<dir_TALRATRO.Frm_asomo_up>().Last();
+            var f = UI.Opened<dir_TALRATRO.Frm_asomo_up>();
             Assert.Equal("美甲店" + tag, UI.Find<Label>(f, "lbl_shop").Text);
             Assert.True(UI.Find<RadioButton>(f, "ui_status0").Checked);
             UI.Find<RadioButton>(f, "ui_status1").Checked = true;

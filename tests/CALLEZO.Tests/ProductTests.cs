@@ -9,17 +9,13 @@ namespace CALLEZO.Tests
 {
     public class ProductTests
     {
-        static int Id(string sql)
-        {
-            return CStatic.GetInt(UI.Sql(sql).Split('#')[1]);
-        }
 
         [Fact]
         public void Product_list_filters_pages_and_a_changed_price_shows_after_saving()
         {
             string tag = UI.Tag();
             UI.Sql("insert into tb_product_class (ibranch,title) values (1,'类" + tag + "')");
-            int cls = Id("select id from tb_product_class where title='类" + tag + "'");
+            int cls = UI.Id("select id from tb_product_class where title='类" + tag + "'");
             for (int i = 0; i < 16; i++)
                 UI.Sql("insert into tb_product (ibranch,iclass,title,iprice,istock,idel) values (1," + cls + ",'品" + tag + "-" + i + "',10,5," + (i == 15 ? 1 : 0) + ")");
             for (int i = 0; i < 2; i++)
@@ -57,15 +53,15 @@ namespace CALLEZO.Tests
         {
             string card = "Z" + UI.Tag();
             UI.Sql("insert into member (ibranch,title,card) values (1,'镜像客户','" + card + "')");
-            int mid = Id("select id from member where card='" + card + "'");
+            int mid = UI.Id("select id from member where card='" + card + "'");
             for (int i = 0; i < 3; i++)
                 UI.Sql("insert into tb_sale_product (ibranch,mid,iproduct,inum,iprice_rmb,addtime) values (1," + mid + ",1," + (i + 1) + ",298,now()-interval 2 day)");
-            int a = Id("select min(id) from tb_sale_product where mid=" + mid), b = a + 1;
+            int a = UI.Id("select min(id) from tb_sale_product where mid=" + mid), b = a + 1;
             string day = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd");
             UI.Sql("delete from tb_mirror_product where mdate>='" + day + "'");
             UI.Sql("insert into tb_mirror_product (mdate,ibranch,sid,mid,iproduct,inum,iprice_rmb,iprice_card,addtime) select '" + day + "',ibranch,id,mid,iproduct,inum,iprice_rmb,iprice_card,addtime from tb_sale_product where ibranch=1 and idel=0");
             UI.Sql("insert into tb_sale_product (ibranch,mid,iproduct,inum,iprice_rmb) values (1," + mid + ",2,9,88)");
-            int added = Id("select max(id) from tb_sale_product where mid=" + mid);
+            int added = UI.Id("select max(id) from tb_sale_product where mid=" + mid);
             UI.Login();
             using (var up = new dir_Sale.Frm_sale_product_up(a))
             {
@@ -81,7 +77,7 @@ namespace CALLEZO.Tests
 
             Frm_main main = UI.Main("btn_product");
             UI.Click(main, "btn_mirror");
-            var f = Application.OpenForms.OfType<dir_Data.Frm_data_product>().Last();
+            var f = UI.Opened<dir_Data.Frm_data_product>();
             Assert.Equal(day, UI.Find<Label>(f, "lbl_date").Text);
             Assert.Equal(UI.Sql("select count(*) from tb_mirror_product where mdate='" + day + "'").Split('#')[1], UI.Find<Label>(f, "lbl_sum").Text);
             UI.Click(f, "kryptonButton1");
@@ -95,9 +91,9 @@ namespace CALLEZO.Tests
 
             MethodInfo dbl = typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
             dbl.Invoke(add, new object[] { new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
-            Assert.Equal("镜像客户  " + card, UI.Find<Label>(Application.OpenForms.OfType<dir_Sale.Frm_sale_product_up>().Last(), "lbl_mem").Text);
+            Assert.Equal("镜像客户  " + card, UI.Find<Label>(UI.Opened<dir_Sale.Frm_sale_product_up>(), "lbl_mem").Text);
             dbl.Invoke(chg, new object[] { new DataGridViewCellMouseEventArgs(0, UI.Row(chg, "id", b.ToString()), 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
-            Assert.Equal("7", UI.Find<TextBox>(Application.OpenForms.OfType<dir_Sale.Frm_sale_product_up>().Last(), "ui_inum").Text);
+            Assert.Equal("7", UI.Find<TextBox>(UI.Opened<dir_Sale.Frm_sale_product_up>(), "ui_inum").Text);
             foreach (Form o in Application.OpenForms.OfType<dir_Sale.Frm_sale_product_up>().ToList()) o.Close();
             f.Close();
             main.Close();

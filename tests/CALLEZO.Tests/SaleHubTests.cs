@@ -10,24 +10,14 @@ namespace CALLEZO.Tests
 {
     public class SaleHubTests
     {
-        static int Id(string sql)
-        {
-            return CStatic.GetInt(UI.Sql(sql).Split('#')[1]);
-        }
 
         static int Member(out string card, int balance = 0)
         {
             card = "H" + UI.Tag();
             UI.Sql("insert into member (ibranch,title,card,tel,cardclass,iprice) values (1,'吴十','" + card + "','13500000000',1," + balance + ")");
-            return Id("select id from member where card='" + card + "'");
+            return UI.Id("select id from member where card='" + card + "'");
         }
 
-        static void Swipe(Control c, string card)
-        {
-            TextBox key = UI.Find<TextBox>(c, "ui_key");
-            key.Text = card;
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(key, new object[] { new KeyPressEventArgs('\r') });
-        }
 
         static void PickWorker(Control c, string button, string workcard)
         {
@@ -46,11 +36,11 @@ namespace CALLEZO.Tests
             int mid = Member(out card);
             UI.Sql("insert into card_time (ibranch,mid,iclass,sdate,edate,paytime) values (1," + mid + ",1,now()-interval 1 day,now()+interval 29 day,now())");
             UI.Sql("insert into card_time (ibranch,mid,iclass,sdate,edate,paytime) values (1," + mid + ",2,now()-interval 40 day,now()-interval 1 day,now())");
-            int tc = Id("select min(id) from card_time where mid=" + mid);
+            int tc = UI.Id("select min(id) from card_time where mid=" + mid);
             string wb = "B" + UI.Tag();
             UI.Sql("insert into tb_worker (title,pwd,username,workcard,ipost,qx,ibranch) values ('" + wb + "','x','美容师甲','" + wb + "',2,'0,-8',1)");
             Frm_main main = UI.Main("btn_sale");
-            Swipe(main, card);
+            UI.Enter(UI.Find<TextBox>(main, "ui_key"), card);
             Assert.StartsWith("吴十[13500000000]", UI.Find<Label>(main, "lbl_username").Text);
             UI.Pick(main, "ui_project", "2");
             PickWorker(main, "btn_workera", "1001");
@@ -89,9 +79,9 @@ namespace CALLEZO.Tests
             string card;
             int mid = Member(out card);
             UI.Sql("insert into card_ci (ibranch,mid,iclass,iadd,paytime) values (1," + mid + ",2,20,now())");
-            int ci = Id("select id from card_ci where mid=" + mid);
+            int ci = UI.Id("select id from card_ci where mid=" + mid);
             Frm_main main = UI.Main("btn_sale");
-            Swipe(main, card);
+            UI.Enter(UI.Find<TextBox>(main, "ui_key"), card);
             DataGridView g = UI.Find<DataGridView>(main, "dgv_ci");
             Assert.Equal("20", g.Rows[0].Cells["iyu"].Value.ToString());
             var seen = UI.Modal(() => UI.ClickCell(g, 0, "btn_ci"), f =>
@@ -113,14 +103,14 @@ namespace CALLEZO.Tests
             int mid = Member(out card, 200);
             Frm_main main = UI.Main("btn_sale");
             UI.Click(main, "btn_sale_easy");
-            var f = Application.OpenForms.OfType<dir_Sale.Frm_sale_easy>().Last();
+            var f = UI.Opened<dir_Sale.Frm_sale_easy>();
             UI.Pick(f, "ui_project", "3");
             Assert.Equal("128.00", UI.Find<TextBox>(f, "ui_iprice").Text);
             Assert.Equal(new[] { "消费添加完毕." }, UI.Modal(() => UI.Click(f, "btn_add")));
             Assert.Equal("1#1#128.00", UI.Sql("select ipayclass,iprice_rmb from tb_sale_show where mid=0 and iproject=3 order by id desc limit 1"));
 
             UI.Click(main, "btn_sale_easy");
-            f = Application.OpenForms.OfType<dir_Sale.Frm_sale_easy>().Last();
+            f = UI.Opened<dir_Sale.Frm_sale_easy>();
             UI.Find<TextBox>(f, "ui_card").Text = card;
             UI.Click(f, "btn_find");
             UI.Pick(f, "ui_project", "2");
@@ -131,7 +121,7 @@ namespace CALLEZO.Tests
             Assert.Equal("1#2#198.00#1", UI.Sql("select ipayclass,iprice_card,iworker from tb_sale_show where mid=" + mid));
 
             UI.Click(main, "btn_sale_easy");
-            f = Application.OpenForms.OfType<dir_Sale.Frm_sale_easy>().Last();
+            f = UI.Opened<dir_Sale.Frm_sale_easy>();
             UI.Find<TextBox>(f, "ui_card").Text = card;
             UI.Click(f, "btn_find");
             UI.Pick(f, "ui_project", "1");
@@ -148,7 +138,7 @@ namespace CALLEZO.Tests
             string tag = UI.Tag();
             for (int i = 0; i < 16; i++)
                 UI.Sql("insert into tb_product (ibranch,iclass,title,iprice,barcode,istock) values (1,2,'护发素" + tag + "-" + i + "',30,'BC" + tag + i + "',10)");
-            int pid = Id("select id from tb_product where barcode='BC" + tag + "3'");
+            int pid = UI.Id("select id from tb_product where barcode='BC" + tag + "3'");
             Frm_main main = UI.Main("btn_sale");
             UI.Click(main, "btn_sale_pro_hand");
             DataGridView g = UI.Find<DataGridView>(main, "dgv");
@@ -171,10 +161,8 @@ namespace CALLEZO.Tests
             Assert.Equal("1#8", UI.Sql("select istock from tb_product where id=" + pid));
 
             UI.Click(main, "btn_sale_pro_gan");
-            var scan = Application.OpenForms.OfType<dir_Sale.Frm_sale_product_easy>().Last();
-            TextBox code = UI.Find<TextBox>(scan, "ui_barcode");
-            code.Text = "BC" + tag + "3";
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(code, new object[] { new KeyPressEventArgs('\r') });
+            var scan = UI.Opened<dir_Sale.Frm_sale_product_easy>();
+            UI.Enter(UI.Find<TextBox>(scan, "ui_barcode"), "BC" + tag + "3");
             Assert.Equal("30", UI.Find<TextBox>(scan, "ui_iprice").Text);
             Assert.Equal(new[] { "销售完毕." }, UI.Modal(() => UI.Click(scan, "btn_add")));
             Assert.Equal("1#7", UI.Sql("select istock from tb_product where id=" + pid));

@@ -8,27 +8,23 @@ namespace CALLEZO.Tests
 {
     public class SaleRecordTests
     {
-        static int Id(string sql)
-        {
-            return CStatic.GetInt(UI.Sql(sql).Split('#')[1]);
-        }
 
         /// <summary>A member with 16 cash sales of 深层清洁, one count-card sale and one time-card sale of 肩颈按摩.</summary>
         static int Sales(out string card, out int ciSale, out int cashSale)
         {
             card = "S" + UI.Tag();
             UI.Sql("insert into member (ibranch,title,card,tel,cardclass) values (1,'钱七','" + card + "','137" + card.Substring(5) + "',1)");
-            int mid = Id("select id from member where card='" + card + "'");
+            int mid = UI.Id("select id from member where card='" + card + "'");
             for (int i = 0; i < 16; i++)
                 UI.Sql("insert into tb_sale_show (ibranch,mid,iproject,ipayclass,iprice_rmb,iworker,itc,addtime) values (1," + mid + ",1,1,168,1,10,now()-interval " + (i + 1) + " minute)");
             UI.Sql("insert into card_ci (ibranch,mid,iclass,iadd,paytime) values (1," + mid + ",2,20,now())");
-            int ci = Id("select id from card_ci where mid=" + mid);
+            int ci = UI.Id("select id from card_ci where mid=" + mid);
             UI.Sql("insert into tb_sale_show (ibranch,mid,iproject,ipayclass,ipayclass_ci,ipay_ci,addtime) values (1," + mid + ",3,4," + ci + ",1,now())");
             UI.Sql("insert into card_time (ibranch,mid,iclass,sdate,edate,paytime) values (1," + mid + ",1,now(),now()+interval 30 day,now())");
-            int tm = Id("select id from card_time where mid=" + mid);
+            int tm = UI.Id("select id from card_time where mid=" + mid);
             UI.Sql("insert into tb_sale_show (ibranch,mid,iproject,ipayclass,ipayclass_ci,addtime) values (1," + mid + ",3,3," + tm + ",now())");
-            ciSale = Id("select id from tb_sale_show where ipayclass=4 and mid=" + mid);
-            cashSale = Id("select min(id) from tb_sale_show where ipayclass=1 and mid=" + mid);
+            ciSale = UI.Id("select id from tb_sale_show where ipayclass=4 and mid=" + mid);
+            cashSale = UI.Id("select min(id) from tb_sale_show where ipayclass=1 and mid=" + mid);
             return mid;
         }
 
@@ -164,10 +160,10 @@ namespace CALLEZO.Tests
         {
             string card = "P" + UI.Tag();
             UI.Sql("insert into member (ibranch,title,card,cardclass) values (1,'孙八','" + card + "',1)");
-            int mid = Id("select id from member where card='" + card + "'");
+            int mid = UI.Id("select id from member where card='" + card + "'");
             for (int i = 0; i < 16; i++)
                 UI.Sql("insert into tb_sale_product (ibranch,mid,iproduct,inum,iprice_rmb,iworker,itc,addtime) values (1," + mid + "," + (i == 0 ? 3 : 2) + ",1,88,1,5,now()-interval " + i + " minute)");
-            int stock = Id("select istock from tb_product where id=3");
+            int stock = UI.Id("select istock from tb_product where id=3");
             UI.Login();
             var page = new dir_Sale.UCSale_history_product();
             Form f = UI.Host(page);
@@ -198,7 +194,7 @@ namespace CALLEZO.Tests
             });
             Assert.Equal(new[] { "商品消费详细", "操作完毕" }, seen);
             Assert.Equal("3", g.Rows[0].Cells["b"].Value.ToString());
-            Assert.Equal(stock - 2, Id("select istock from tb_product where id=3"));
+            Assert.Equal(stock - 2, UI.Id("select istock from tb_product where id=3"));
             f.Close();
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CALLEZO.d_code;
@@ -168,6 +169,25 @@ namespace CALLEZO.Tests
         public static string Sql(string sql)
         {
             return new CGlobal().GetDataReader(sql);
+        }
+
+        /// <summary>The first column of sql's first row as a number.</summary>
+        public static int Id(string sql)
+        {
+            return CStatic.GetInt(Sql(sql).Split('#')[1]);
+        }
+
+        /// <summary>Types text into the box and presses Enter (a card reader or barcode scanner does the same).</summary>
+        public static void Enter(TextBox box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+        }
+
+        /// <summary>The form of type T opened last.</summary>
+        public static T Opened<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
         }
     }
 }
