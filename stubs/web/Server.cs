@@ -104,8 +104,8 @@ namespace CALLEZO.web
         {
             if (op == 5)
             {
-                return Db.Table("select a.id as ID,c.title,a.iadd," + Uses + " as iuse,a.iadd-" + Uses + " as iyu,a.iclass "
-                    + "from card_ci as a left join card_ci_class as c on a.iclass=c.id where a.idel=0 and a.mid=@p0 order by a.id", ToInt(str));
+                return Db.Table("select ID,title,iadd,iuse,iadd-iuse as iyu,iclass from (select a.id as ID,c.title,a.iadd," + Uses + " as iuse,a.iclass "
+                    + "from card_ci as a left join card_ci_class as c on a.iclass=c.id where a.idel=0 and a.mid=@p0) as t order by ID", ToInt(str));
             }
             if (op == 9)
             {
