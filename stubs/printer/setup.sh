@@ -3,8 +3,9 @@
 # the client's PrintDocument.Print() writes the receipt as a PDF into ~/PDF. Needs Debian's cups and
 # printer-driver-cups-pdf.
 SUDO=""; [ "$(id -u)" = 0 ] || SUDO=sudo
-lpstat -r >/dev/null 2>&1 || $SUDO service cups start >/dev/null 2>&1 || $SUDO cupsd
-for i in 1 2 3 4 5; do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
+up() { lpstat -r 2>/dev/null | grep -qx "scheduler is running"; }  # lpstat -r answers 0 either way
+up || $SUDO service cups start >/dev/null 2>&1 || $SUDO cupsd
+for i in 1 2 3 4 5 6 7 8 9 10; do up && break; sleep 1; done
 if ! lpstat -p PDF >/dev/null 2>&1; then
   $SUDO lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
 fi
