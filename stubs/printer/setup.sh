@@ -4,8 +4,8 @@
 # printer-driver-cups-pdf.
 SUDO=""; [ "$(id -u)" = 0 ] || SUDO=sudo
 up() { lpstat -r 2>/dev/null | grep -qx "scheduler is running"; }  # lpstat -r answers 0 either way
-up || $SUDO service cups start >/dev/null 2>&1 || $SUDO cupsd
-for i in 1 2 3 4 5 6 7 8 9 10; do up && break; sleep 1; done
+wait_up() { for i in 1 2 3 4 5 6 7 8 9 10; do up && return; sleep 1; done; false; }
+up || { $SUDO service cups start >/dev/null 2>&1; wait_up; } || { $SUDO cupsd; wait_up; }
 if ! lpstat -p PDF >/dev/null 2>&1; then
   $SUDO lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
 fi
