@@ -1,6 +1,8 @@
 // Stand-in for the vendor's PHP endpoints (IFpcec_sale.php, IFec_talratro.php) and its image folders
 // (/upimages/..., /upimages_talratro/...), which cannot be had: a small HttpListener server on the sHttpurl of
 // App.config that answers the ops the client calls from the same MariaDB database and serves the upload folder.
+// Its Main also does the vendor's server's timed job: at start and then every hour, each branch that has no mirror
+// for today yet gets today's mirror of its live product sales (tb_mirror_product, checked by ws_ghost).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -20,7 +22,13 @@ namespace CALLEZO.web
         {
             Start(ConfigurationManager.AppSettings["sHttpurl"]);
             Console.WriteLine("CALLEZO HTTP stand-in on " + ConfigurationManager.AppSettings["sHttpurl"]);
-            Thread.Sleep(Timeout.Infinite);
+            while (true)
+            {
+                Db.Exec("insert into tb_mirror_product (mdate,ibranch,sid,mid,iproduct,inum,iprice_rmb,iprice_card,addtime) "
+                    + "select curdate(),s.ibranch,s.id,s.mid,s.iproduct,s.inum,s.iprice_rmb,s.iprice_card,s.addtime from tb_sale_product as s "
+                    + "where s.idel=0 and not exists (select 1 from tb_mirror_product as r where r.mdate=curdate() and r.ibranch=s.ibranch)");
+                Thread.Sleep(TimeSpan.FromHours(1));
+            }
         }
 
         /// <summary>Starts answering on url (http://localhost:port) on background threads.</summary>
