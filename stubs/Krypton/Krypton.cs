@@ -75,6 +75,15 @@ namespace ComponentFactory.Krypton.Toolkit
     public class KryptonDataGridView : DataGridView
     {
         public PaletteMode PaletteMode { get; set; }
+
+        /// <summary>
+        /// Columns.Clear() after a click on a button cell: Mono leaves the clicked cell once its column is gone and
+        /// throws; .NET does not leave a removed column, so neither does this.
+        /// </summary>
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex < Columns.Count) base.OnCellLeave(e);
+        }
     }
 
     /// <summary>
