@@ -165,7 +165,6 @@ namespace CALLEZO.dir_Sale
         private void dgv_ci_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || dgv_ci.Columns[e.ColumnIndex].Name != "btn_ci") return;
-            if (checkproject() == 0) return;
             DataGridViewRow r = dgv_ci.Rows[e.RowIndex];
             Frm_sale_ci_next frm = new Frm_sale_ci_next(_mid, CStatic.GetInt(r.Cells["ID"].Value.ToString()), CStatic.GetFloat(r.Cells["iyu"].Value.ToString()), r.Cells["title"].Value.ToString());
             if (frm.ShowDialog() == DialogResult.OK)

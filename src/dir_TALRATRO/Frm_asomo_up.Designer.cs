@@ -161,7 +161,6 @@ namespace CALLEZO.dir_TALRATRO
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Name = "Frm_asomo_up";
             this.Text = "AS商圈预约状态";
-            this.Load += new System.EventHandler(this.Frm_asomo_up_Load);
             ((System.ComponentModel.ISupportInitialize)(this.kryptonPanel1)).EndInit();
             this.kryptonPanel1.ResumeLayout(false);
             this.kryptonPanel1.PerformLayout();

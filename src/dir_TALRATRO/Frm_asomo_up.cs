@@ -22,10 +22,6 @@ namespace CALLEZO.dir_TALRATRO
             ui_status2.Checked = _ostatus2 == 2;
         }
 
-        private void Frm_asomo_up_Load(object sender, EventArgs e)
-        {
-        }
-
         private void btn_save_Click(object sender, EventArgs e)
         {
             int _status = ui_status1.Checked ? 1 : (ui_status2.Checked ? 2 : 0);
