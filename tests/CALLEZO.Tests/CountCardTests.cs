@@ -98,6 +98,7 @@ namespace CALLEZO.Tests
         {
             string card; int ci;
             int mid = Member(out card, out ci);
+            UI.Sql("update member set tel='" + card + "' where id=" + mid);
             for (int i = 0; i < 15; i++)
                 UI.Sql("insert into tb_qiankuan (ibranch,mid,cont,iprice,addtime) values (1," + mid + ",'旧欠款" + i + "',10,now()-interval " + (i + 1) + " hour)");
             int debt = UI.Id("select id from tb_qiankuan where cont='护理欠款' and mid=" + mid);
@@ -105,13 +106,13 @@ namespace CALLEZO.Tests
             var page = new dir_Sale.UCSale_qiankuan_list();
             Form host = UI.Host(page);
             DataGridView g = UI.Find<DataGridView>(page, "dgv");
-            UI.Find<TextBox>(page, "s_tel").Text = "13600000000";
+            UI.Find<TextBox>(page, "s_tel").Text = card;
             UI.Find<TextBox>(page, "s_title").Text = "周九";
             UI.Click(page, "btn");
             Assert.Equal(15, g.Rows.Count);
-            Assert.StartsWith("共查找到记录：", UI.Find<Label>(page, "lbl_count").Text);
+            Assert.Equal("共查找到记录：16", UI.Find<Label>(page, "lbl_count").Text);
             UI.Click(page, "index_pageright");
-            Assert.True(g.Rows.Count >= 1);
+            Assert.Equal(1, g.Rows.Count);
 
             var list = new dir_Sale.Frm_qiankuan_list(mid);
             list.Show();
