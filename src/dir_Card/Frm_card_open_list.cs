@@ -77,15 +77,15 @@ namespace CALLEZO.dir_Card
             try { _i = CStatic.GetInt(index_page.SelectedValue.ToString()); }
             catch { }
             if (_i == 0) { _i = 1; }
-            _icib = 0;
+            _icib++;
+            mymem.get_cardopen_listCompleted -= new ws_mem.get_cardopen_listCompletedEventHandler(mymem_get_cardopen_listCompleted);
             mymem.get_cardopen_listCompleted += new ws_mem.get_cardopen_listCompletedEventHandler(mymem_get_cardopen_listCompleted);
             mymem.get_cardopen_listAsync(CStatic.uToken.ToString(), DES.EncryptDES(sb, "KEY_HERE"), _i.ToString());
         }
 
         void mymem_get_cardopen_listCompleted(object sender, ws_mem.get_cardopen_listCompletedEventArgs e)
         {
-            if (_icib != 0) return;
-            _icib = 1;
+            if (--_icib != 0) return;
             string _sbs = "0";
             try { _sbs = CStatic.GetStr(e.Result); }
             catch { }

@@ -112,6 +112,11 @@ namespace CALLEZO.Tests
             object uses = null;
             UI.Modal(() => UI.ClickCell(g, 0, "btn_salelist"), s => uses = UI.Find<DataGridView>(s, "dgv").Rows[0].Cells["b"].Value);
             Assert.Equal("2.00", uses.ToString());
+            UI.Find<TextBox>(main, "s_key").Text = "无此卡" + card;
+            UI.Click(main, "kryptonButton1");
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
+            Assert.Null(g.DataSource);
             main.Close();
         }
 

@@ -128,6 +128,11 @@ namespace CALLEZO.Tests
             UI.Click(main, "btn_select");
             Assert.Equal(15, g.Rows.Count);
             Assert.Equal("共查找到名单：15", UI.Find<Label>(main, "lbl_count").Text);
+            UI.Find<TextBox>(main, "s_name").Text = "无此人" + tag;
+            UI.Click(main, "btn_select");
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
+            Assert.Null(g.DataSource);
             main.Close();
         }
 
@@ -179,6 +184,8 @@ namespace CALLEZO.Tests
             Assert.Equal(new[] { "您确认要删除操作？", "操作完毕！" }, UI.Modal(() => UI.Click(f, "kryptonButton2")));
             UI.Click(main, "btn_select");
             Assert.Null(g.DataSource);
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
             main.Close();
         }
 

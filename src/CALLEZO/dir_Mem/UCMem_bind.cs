@@ -118,6 +118,7 @@ namespace CALLEZO.dir_Mem
                     catch { }
                     Frm_bind_IC mynewf = new Frm_bind_IC(ID_values,card1_values,title1_values);
                     mynewf.ShowDialog();
+                    mynewf.Dispose();
                 }
             }
         }

@@ -69,6 +69,7 @@ namespace CALLEZO.dir_Mem
                 DataSet myDataSet = new DataSet();
                 OleDbDataAdapter myCommand = new OleDbDataAdapter(strCom, strConn);
                 myCommand.Fill(myDataSet, "gch_Class_Info");
+                conn.Close();
  
                 //显示数据
                 dataGridView1.DataSource = myDataSet;
@@ -146,7 +147,7 @@ namespace CALLEZO.dir_Mem
                     {
                         re = mym.re_import(d_code.CStatic.uToken.ToString(), d_code.DES.EncryptDES(m_in, "CHANGEME"));
                     }
-                    catch { }
+                    catch (Exception ex) { re = ex.Message; }
 
                     if (re != "1")
                     {

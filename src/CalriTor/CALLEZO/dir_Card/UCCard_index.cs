@@ -61,6 +61,7 @@ namespace CALLEZO.dir_Card
         void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;
+            for (int i = this.panel_fill.Controls.Count - 1; i >= 0; i--) this.panel_fill.Controls[i].Dispose();
             this.panel_fill.Controls.Clear();
             this.panel_fill.Controls.Add(c);
         }

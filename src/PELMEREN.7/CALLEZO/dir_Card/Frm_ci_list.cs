@@ -149,6 +149,7 @@ namespace CALLEZO.dir_Card
             }
 
             _icib = 0;
+            mymem.get_ci_listCompleted -= new ws_mem.get_ci_listCompletedEventHandler(mymem_get_ci_listCompleted);
             mymem.get_ci_listCompleted += new ws_mem.get_ci_listCompletedEventHandler(mymem_get_ci_listCompleted);
             mymem.get_ci_listAsync(CStatic.uToken.ToString(), DES.EncryptDES(sb, "KEY_HERE"),_i.ToString());
         }
@@ -318,7 +319,7 @@ namespace CALLEZO.dir_Card
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _x = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int _x = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             _x++;
             try
             {
@@ -348,7 +349,7 @@ namespace CALLEZO.dir_Card
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _x = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int _x = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             _x--;
             if (_x < 1)
             {

@@ -126,6 +126,7 @@ namespace CALLEZO.dir_Mem
             }
 
             _ici_page = 0;
+            mymkt.get_topic_listCompleted -= new CALLEZO.ws_mkt.get_topic_listCompletedEventHandler(mymkt_get_topic_listCompleted);
             mymkt.get_topic_listCompleted += new CALLEZO.ws_mkt.get_topic_listCompletedEventHandler(mymkt_get_topic_listCompleted);
             mymkt.get_topic_listAsync(CALLEZO.d_code.CStatic.uToken.ToString(), strsql, pageint.ToString());
         }
@@ -256,7 +257,7 @@ namespace CALLEZO.dir_Mem
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int pageint = CALLEZO.d_code.CStatic.GetInt(index_page.SelectedValue.ToString());
+            int pageint = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             pageint++;
             try
             {
@@ -282,7 +283,7 @@ namespace CALLEZO.dir_Mem
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int pageint = CALLEZO.d_code.CStatic.GetInt(index_page.SelectedValue.ToString());
+            int pageint = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             pageint--;
             if (pageint < 1)
             { 

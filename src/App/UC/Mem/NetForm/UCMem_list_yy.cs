@@ -190,6 +190,7 @@ namespace CALLEZO.dir_Mem
             if (ici_page == 0) ici_page = 1;
 
             _ici_page = 0;
+            mymkt.get_yuyue_listCompleted -= new CALLEZO.ws_mkt.get_yuyue_listCompletedEventHandler(mymkt_get_yuyue_listCompleted);
             mymkt.get_yuyue_listCompleted += new CALLEZO.ws_mkt.get_yuyue_listCompletedEventHandler(mymkt_get_yuyue_listCompleted);
             mymkt.get_yuyue_listAsync(CALLEZO.d_code.CStatic.uToken.ToString(), pp, ici_page.ToString());
             #endregion
@@ -328,7 +329,7 @@ namespace CALLEZO.dir_Mem
         {
             _getnum = 0;
 
-            int gi = CALLEZO.d_code.CStatic.GetInt(index_page.SelectedValue.ToString());
+            int gi = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             gi++;
             try
             {
@@ -352,7 +353,7 @@ namespace CALLEZO.dir_Mem
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int gi = CALLEZO.d_code.CStatic.GetInt(index_page.SelectedValue.ToString());
+            int gi = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             gi--;
             if (gi < 1) gi = 1;
             index_page.SelectedValue = gi.ToString();
