@@ -76,6 +76,7 @@ namespace CALLEZO.dir_Product
                 mypage = 1;
             }
             this._icib = 0;
+            myproj.get_product_listCompleted -= new get_product_listCompletedEventHandler(this.myset_get_notice_listCompleted);
             myproj.get_product_listCompleted += new get_product_listCompletedEventHandler(this.myset_get_notice_listCompleted);
             myproj.get_product_listAsync(CALLEZO.d_code.CStatic.uToken.ToString(), myStr, mypage.ToString());
         }
@@ -231,7 +232,7 @@ namespace CALLEZO.dir_Product
         private void index_pageright_Click(object sender, EventArgs e)
         {
             this._getnum = 0;
-            int RightInt = CALLEZO.d_code.CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int RightInt = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             RightInt++;
             try
             {
@@ -258,7 +259,7 @@ namespace CALLEZO.dir_Product
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             this._getnum = 0;
-            int RightInt = CALLEZO.d_code.CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int RightInt = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             RightInt--;
             if (RightInt < 1)
             {

@@ -101,7 +101,8 @@ namespace CALLEZO.dir_TALRATRO
             {
                 index_pagenum = 1;
             }
-            _ici_page = 0;
+            _ici_page++;
+            mymkt.get_yuyue_listCompleted -= new ws_mkt.get_yuyue_listCompletedEventHandler(mymkt_get_yuyue_listCompleted);
             mymkt.get_yuyue_listCompleted += new ws_mkt.get_yuyue_listCompletedEventHandler(mymkt_get_yuyue_listCompleted);
             mymkt.get_yuyue_listAsync(CStatic.uToken.ToString()
                 , str
@@ -110,9 +111,8 @@ namespace CALLEZO.dir_TALRATRO
 
         private void mymkt_get_yuyue_listCompleted(object sender, ws_mkt.get_yuyue_listCompletedEventArgs e)
         {
-            if (_ici_page == 0)
+            if (--_ici_page == 0)
             {
-                _ici_page = 1;
                 string vdata_all = "0";
                 try
                 {
@@ -262,7 +262,7 @@ namespace CALLEZO.dir_TALRATRO
         private void index_pageright_Click(object sender, System.EventArgs e)
         {
             _getnum = 0;
-            int page = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int page = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             page = page + 1;
             try { index_page.SelectedValue = page.ToString(); }
             catch { }
@@ -278,7 +278,7 @@ namespace CALLEZO.dir_TALRATRO
         private void index_pageleft_Click(object sender, System.EventArgs e)
         {
             _getnum = 0;
-            int page = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int page = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             page = page - 1;
             if (page < 1)
             {

@@ -52,7 +52,7 @@ namespace CALLEZO.dir_TALRATRO
             if (e.RowIndex >= 0 && dataGridView1.Columns[e.ColumnIndex].Name == "btn_cc")
             {
                 int _id = CStatic.GetInt(dataGridView1.Rows[e.RowIndex].Cells["ID"].Value.ToString());
-                if (new FrmTALRATRO_pro_up(_id).ShowDialog() == DialogResult.OK)
+                using (FrmTALRATRO_pro_up f = new FrmTALRATRO_pro_up(_id)) if (f.ShowDialog() == DialogResult.OK)
                 {
                     getlist();
                 }

@@ -107,6 +107,8 @@ namespace CALLEZO.Tests
             UI.Find<RadioButton>(main, "s_over1").Checked = true;
             UI.Click(main, "btn_select");
             Assert.Null(g.DataSource);
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
             UI.Find<RadioButton>(main, "s_over0").Checked = true;
             UI.Click(main, "btn_select");
             UI.ClickCell(g, 0, "btn_aa");
@@ -156,6 +158,11 @@ namespace CALLEZO.Tests
             UI.Click(main, "btn_select");
             Assert.Equal("成功", g.Rows[0].Cells["d"].Value);
             Assert.Equal("已联系", g.Rows[0].Cells["c"].Value);
+            UI.Find<TextBox>(main, "s_name").Text = "无此人" + tag;
+            UI.Click(main, "btn_select");
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
+            Assert.Null(g.DataSource);
             main.Close();
         }
 
@@ -170,12 +177,20 @@ namespace CALLEZO.Tests
                 main.Show();
                 UI.Click(main, "btn_mkb");
                 Control hub = UI.Find<Control>(main, "UCMKB_index");
-                Assert.IsType<dir_Set.UCSet_error>(UI.Find<Panel>(hub, "panel_fill").Controls[0]);
+                Assert.IsType<dir_TALRATRO.UCMKB_order>(UI.Find<Panel>(hub, "panel_fill").Controls[0]);
                 Assert.True(UI.Find<Button>(hub, "btn_talratro_product").Enabled);
                 Assert.False(UI.Find<Button>(hub, "btn_act_yy").Enabled);
                 Assert.True(UI.Find<Button>(hub, "btn_dingdan").Enabled);
                 UI.Click(hub, "btn_dingdan");
                 Assert.False(UI.Find<DataGridView>(hub, "dataGridView1").Columns.Contains("btn_ok"));
+            }
+            UI.Sql("insert into tb_worker (title,pwd,username,workcard,qx,ibranch) values ('y" + tag + "','pw','预约','y" + tag + "','0,929,-8',1)");
+            UI.Login("y" + tag, "pw");
+            using (Frm_main main = new Frm_main())
+            {
+                main.Show();
+                UI.Click(main, "btn_mkb");
+                Assert.IsType<dir_Set.UCSet_error>(UI.Find<Panel>(UI.Find<Control>(main, "UCMKB_index"), "panel_fill").Controls[0]);
             }
         }
     }

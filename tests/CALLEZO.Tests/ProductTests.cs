@@ -16,6 +16,7 @@ namespace CALLEZO.Tests
             string tag = UI.Tag();
             UI.Sql("insert into tb_product_class (ibranch,title) values (1,'类" + tag + "')");
             int cls = UI.Id("select id from tb_product_class where title='类" + tag + "'");
+            UI.Sql("insert into tb_product_class (ibranch,title) values (1,'空类" + tag + "')");
             for (int i = 0; i < 16; i++)
                 UI.Sql("insert into tb_product (ibranch,iclass,title,iprice,istock,idel) values (1," + cls + ",'品" + tag + "-" + i + "',10,5," + (i == 15 ? 1 : 0) + ")");
             for (int i = 0; i < 2; i++)
@@ -45,6 +46,11 @@ namespace CALLEZO.Tests
             Assert.Equal(new[] { "商品资料", "请填写商品名称", "操作完毕" }, seen);
             Assert.Equal("品" + tag + "-新", g.Rows[0].Cells["b"].Value);
             Assert.Equal("12.5", g.Rows[0].Cells["c"].Value.ToString());
+            UI.Pick(main, "s_Class", UI.Id("select id from tb_product_class where title='空类" + tag + "'").ToString());
+            UI.Click(main, "btn_select");
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
+            Assert.Null(g.DataSource);
             main.Close();
         }
 

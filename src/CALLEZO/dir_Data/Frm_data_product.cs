@@ -66,8 +66,10 @@ namespace CALLEZO.dir_Data
 			{
 				sParam = myg.ghost_com_product(CStatic.uToken.ToString(), _date.ToString("yyyy-MM-dd"));
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
 			}
 			string sParam2 = "";
 			string sParam3 = "";
@@ -95,7 +97,8 @@ namespace CALLEZO.dir_Data
 			{
 			}
 			DataTable dataSource;
-			dataSource=(DataTable)JsonConvert.DeserializeObject(sParam2, typeof(DataTable));
+			try { dataSource=(DataTable)JsonConvert.DeserializeObject(sParam2, typeof(DataTable)); }
+			catch { MessageBox.Show(sParam, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 			try
 			{
 				dgv_add.DataSource = dataSource;
@@ -113,7 +116,8 @@ namespace CALLEZO.dir_Data
 			{
 			}
 			DataTable dataSource2;
-			dataSource2=(DataTable)JsonConvert.DeserializeObject(sParam3, typeof(DataTable));
+			try { dataSource2=(DataTable)JsonConvert.DeserializeObject(sParam3, typeof(DataTable)); }
+			catch { MessageBox.Show(sParam, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
 			try
 			{
@@ -135,7 +139,8 @@ namespace CALLEZO.dir_Data
 			}
 			DataTable dataSource3;
 
-			dataSource3=(DataTable)JsonConvert.DeserializeObject(text, typeof(DataTable));
+			try { dataSource3=(DataTable)JsonConvert.DeserializeObject(text, typeof(DataTable)); }
+			catch { MessageBox.Show(sParam, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 			try
 			{
 				dgv_chang.DataSource = dataSource3;

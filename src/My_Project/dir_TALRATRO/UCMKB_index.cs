@@ -51,6 +51,7 @@ namespace CALLEZO.dir_TALRATRO
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;
+            for (int i = panel_fill.Controls.Count - 1; i >= 0; i--) panel_fill.Controls[i].Dispose();
             panel_fill.Controls.Clear();
             panel_fill.Controls.Add(c);
         }
@@ -78,7 +79,7 @@ namespace CALLEZO.dir_TALRATRO
         {
             #region 盟客宝商城直接到订单列表
             {
-                if (CStatic._GetUQx(CStatic.uQx, 929))
+                if (CStatic._GetUQx(CStatic.uQx, 930) || CStatic._GetUQx(CStatic.uQx, 931))
                 {
                     setColor(13);
                     {

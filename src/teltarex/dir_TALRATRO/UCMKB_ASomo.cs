@@ -98,7 +98,7 @@ namespace CALLEZO.dir_TALRATRO
 		private void index_pageright_Click(object sender, EventArgs e)
 		{
 			this._getnum = 0;
-			int id = CStatic.GetInt(this.index_page.SelectedValue.ToString());
+			int id = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
 			id++;
 			try
 			{
@@ -125,7 +125,7 @@ namespace CALLEZO.dir_TALRATRO
 		private void index_pageleft_Click(object sender, EventArgs e)
 		{
 			this._getnum = 0;
-			int id = CStatic.GetInt(this.index_page.SelectedValue.ToString());
+			int id = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
 			id--;
 			if (id < 1)
 			{
@@ -271,12 +271,14 @@ namespace CALLEZO.dir_TALRATRO
 				{
 					this.index_page.DataSource = null;
 					this.dataGridView1.DataSource = null;
+					this.lbl_count.Text = "共查找到名单：0";
 				}
 			}
 			else
 			{
 				this.index_page.DataSource = null;
 				this.dataGridView1.DataSource = null;
+				this.lbl_count.Text = "共查找到名单：0";
 			}
 		}
 

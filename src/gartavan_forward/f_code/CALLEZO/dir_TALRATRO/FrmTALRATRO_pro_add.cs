@@ -55,7 +55,7 @@ namespace CALLEZO.dir_TALRATRO
                     FileInfo fi = new FileInfo(f_path);
                     byte[] f;
                     f = new byte[fi.Length];
-                    fi.OpenRead().Read(f, 0, Convert.ToInt32(fi.Length));
+                    using (FileStream fs = fi.OpenRead()) fs.Read(f, 0, Convert.ToInt32(fi.Length));
                     if (f.Length != 0)
                     {
                         int int_paa = 1000000;
@@ -65,11 +65,12 @@ namespace CALLEZO.dir_TALRATRO
                             return;
                         }
 
-                        img_show.Image = Image.FromFile(f_path);
                         string f_name = System.DateTime.Now.ToString("yyMMddHHmmss") + CStatic.uId.ToString() + ".jpg";
 
                         //上传图片
-                        mymkb.UploadFile_mkbpro(CStatic.uToken.ToString(), f, f_name);
+                        string re = mymkb.UploadFile_mkbpro(CStatic.uToken.ToString(), f, f_name);
+                        if (re != "1") { MessageBox.Show(re, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                        img_show.Image = Image.FromFile(f_path);
                         //记录文件夹和文件名,用于删除
                         btn_up.Tag = System.DateTime.Now.ToString("yyyy") + "/" + f_name;
 
@@ -78,8 +79,9 @@ namespace CALLEZO.dir_TALRATRO
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void pic_del(PictureBox img_show, System.Windows.Forms.Button btn_up)

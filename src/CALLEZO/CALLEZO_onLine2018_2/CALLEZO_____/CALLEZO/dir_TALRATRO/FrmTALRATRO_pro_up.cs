@@ -165,7 +165,7 @@ namespace CALLEZO.dir_TALRATRO
                     }
                     FileInfo MyFile = new FileInfo(ImageFile);
                     byte[] MyData = new byte[MyFile.Length];
-                    MyFile.OpenRead().Read(MyData, 0, Convert.ToInt32(MyFile.Length));
+                    using (FileStream fs = MyFile.OpenRead()) fs.Read(MyData, 0, Convert.ToInt32(MyFile.Length));
                     if (MyData.Length != 0)
                     {
                         //检查文件大小
@@ -176,14 +176,15 @@ namespace CALLEZO.dir_TALRATRO
                            MessageBoxIcon.Error);
                             return;
                         }
-                        img_show.Image = System.Drawing.Image.FromFile(ImageFile);
                         string myNewFilename = DateTime.Now.ToString("yyMMddHHmmss") + CStatic.uId.ToString() + ".jpg";
-                        mymkb.UploadFile_mkbpro(CStatic.uToken.ToString(), MyData, myNewFilename);
+                        string re = mymkb.UploadFile_mkbpro(CStatic.uToken.ToString(), MyData, myNewFilename);
+                        if (re != "1") { MessageBox.Show(re, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
+                        img_show.Image = System.Drawing.Image.FromFile(ImageFile);
                         btn_up.Tag = DateTime.Now.ToString("yyyy") + "/" + myNewFilename;
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         /// <summary>
