@@ -125,6 +125,7 @@ namespace CALLEZO.dir_Sale
                 iCPage = 1;
             }
             _icib = 0;
+            myproj.get_project_salelistCompleted -= new get_project_salelistCompletedEventHandler(myproj_get_project_salelistCompleted);
             myproj.get_project_salelistCompleted += new get_project_salelistCompletedEventHandler(myproj_get_project_salelistCompleted);
             myproj.get_project_salelistAsync(CStatic.uToken.ToString(), pb111, iCPage.ToString());
         }
@@ -241,7 +242,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int iC = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int iC = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             iC++;
             try
             {
@@ -264,7 +265,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int iC = CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int iC = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             iC--;
             if (iC < 1)
             {

@@ -115,7 +115,7 @@ namespace CALLEZO.dir_Sale
             // 
             // s_ishowtc
             // 
-            this.s_ishowtc.Location = new System.Drawing.Point(824, 45);
+            this.s_ishowtc.Location = new System.Drawing.Point(538, 45);
             this.s_ishowtc.Name = "s_ishowtc";
             this.s_ishowtc.Size = new System.Drawing.Size(75, 20);
             this.s_ishowtc.TabIndex = 260;

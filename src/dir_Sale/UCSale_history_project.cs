@@ -118,6 +118,7 @@ namespace CALLEZO.dir_Sale
             }
 
             _icib = 0;
+            myproj.get_project_salelistCompleted -= new get_project_salelistCompletedEventHandler(myproj_get_project_salelistCompleted);
             myproj.get_project_salelistCompleted += new get_project_salelistCompletedEventHandler(myproj_get_project_salelistCompleted);
             myproj.get_project_salelistAsync(CStatic.uToken.ToString(), cn, index_p.ToString());
         }
@@ -136,7 +137,7 @@ namespace CALLEZO.dir_Sale
                 catch
                 {
                 }
-                lbl_count.Text = "共查找到记录：0";
+                if (_getnum == 1) lbl_count.Text = "共查找到记录：0";
                 if (show_str.Length > 10)
                 { 
                     string json="";
@@ -288,7 +289,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int vpa = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int vpa = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             vpa = vpa + 1;
             try
             {
@@ -315,7 +316,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int vpa = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int vpa = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             vpa = vpa - 1;
             if (vpa < 1)
             {

@@ -113,6 +113,11 @@ namespace CALLEZO.Tests
             Assert.Equal("共查找到记录：16", UI.Find<Label>(page, "lbl_count").Text);
             UI.Click(page, "index_pageright");
             Assert.Equal(1, g.Rows.Count);
+            UI.Find<TextBox>(page, "s_title").Text = "无此人";
+            UI.Click(page, "btn");
+            UI.Click(page, "index_pageright");
+            UI.Click(page, "index_pageleft");
+            Assert.Null(g.DataSource);
 
             var list = new dir_Sale.Frm_qiankuan_list(mid);
             list.Show();

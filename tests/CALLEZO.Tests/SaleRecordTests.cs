@@ -41,6 +41,8 @@ namespace CALLEZO.Tests
             string card; int ci, cash;
             int mid = Sales(out card, out ci, out cash);
             UI.Login();
+            using (var shown = new dir_Sale.UCSale_history_project())
+                Assert.False(UI.Find<Control>(shown, "btn_select").Bounds.IntersectsWith(UI.Find<Control>(shown, "s_ishowtc").Bounds));
             var page = new dir_Sale.UCSale_history_project();
             Form f = UI.Host(page);
             DataGridView g = UI.Find<DataGridView>(page, "dataGridView1");
@@ -72,6 +74,8 @@ namespace CALLEZO.Tests
             Assert.Equal("管理员", g.Rows[0].Cells["i"].Value);
             UI.Find<DateTimePicker>(page, "s_ds").Value = DateTime.Now.AddDays(1);
             Assert.Equal(0, Rows(page, "btn_select"));
+            UI.Click(page, "index_pageright");
+            UI.Click(page, "index_pageleft");
 
             UI.Find<DateTimePicker>(page, "s_ds").Value = DateTime.Now.AddDays(-1);
             UI.Find<TextBox>(page, "s_prokey").Text = "";
@@ -115,6 +119,14 @@ namespace CALLEZO.Tests
             list.Show();
             Assert.Equal(15, UI.Find<DataGridView>(list, "dataGridView1").Rows.Count);
             Assert.Equal("共查找到记录：18", UI.Find<Label>(list, "lbl_count").Text);
+            UI.Sql("insert into member (ibranch,title,card) values (1,'无消费','N" + card + "')");
+            using (var none = new dir_Sale.Frm_sale_project_list(UI.Id("select id from member where card='N" + card + "'"), 0, 0, "", DateTime.Now, DateTime.Now))
+            {
+                none.Show();
+                UI.Click(none, "index_pageright");
+                UI.Click(none, "index_pageleft");
+                Assert.Null(UI.Find<DataGridView>(none, "dataGridView1").DataSource);
+            }
 
             foreach (Control screen in new Control[] { page, list })
             {
@@ -195,6 +207,11 @@ namespace CALLEZO.Tests
             Assert.Equal(new[] { "商品消费详细", "操作完毕" }, seen);
             Assert.Equal("3", g.Rows[0].Cells["b"].Value.ToString());
             Assert.Equal(stock - 2, UI.Id("select istock from tb_product where id=3"));
+            UI.Find<TextBox>(page, "s_prokey").Text = "无此品";
+            Rows(page, "btn_select");
+            UI.Click(page, "index_pageright");
+            UI.Click(page, "index_pageleft");
+            Assert.Null(g.DataSource);
             f.Close();
         }
     }

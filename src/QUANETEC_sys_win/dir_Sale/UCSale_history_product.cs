@@ -84,6 +84,7 @@ namespace CALLEZO.dir_Sale
             catch { }
             if (pagenum == 0) { pagenum = 1; }
             _icib = 0;
+            myproj.get_product_salelistCompleted -= new ws_product.get_product_salelistCompletedEventHandler(myproj_get_product_salelistCompleted);
             myproj.get_product_salelistCompleted += new ws_product.get_product_salelistCompletedEventHandler(myproj_get_product_salelistCompleted);
             myproj.get_product_salelistAsync(d_code.CStatic.uToken.ToString(), p5, pagenum.ToString());
         }
@@ -210,7 +211,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int i = d_code.CStatic.GetInt(index_page.SelectedValue.ToString());
+            int i = d_code.CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             i++;
             try
             {
@@ -234,7 +235,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int i = d_code.CStatic.GetInt(index_page.SelectedValue.ToString());
+            int i = d_code.CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             i--;
             if (i < 1)
             {

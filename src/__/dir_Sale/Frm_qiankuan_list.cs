@@ -129,7 +129,8 @@ namespace CALLEZO.dir_Sale
             }
 
 
-            this._ici_page = 0;
+            this._ici_page++;
+            mym.get_qiankuanlistCompleted -= new ws_m.get_qiankuanlistCompletedEventHandler(mym_get_qiankuanlistCompleted);
             mym.get_qiankuanlistCompleted += new ws_m.get_qiankuanlistCompletedEventHandler(mym_get_qiankuanlistCompleted);
             mym.get_qiankuanlistAsync(CALLEZO.d_code.CStatic.uToken.ToString(), _s, _page.ToString());
 
@@ -146,9 +147,8 @@ namespace CALLEZO.dir_Sale
         /// <param name="e"></param>
         private void mym_get_qiankuanlistCompleted(object sender, get_qiankuanlistCompletedEventArgs e)
         {
-            if (_ici_page == 0)
+            if (--_ici_page == 0)
             {
-                this._ici_page = 1;
 
 
                 string _ls = "0";

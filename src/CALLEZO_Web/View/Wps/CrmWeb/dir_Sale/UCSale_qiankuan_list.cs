@@ -94,6 +94,7 @@ namespace CALLEZO.dir_Sale
             _ici_page = 0;
 
 
+            this.mym.get_qiankuanlistCompleted -= new CALLEZO.ws_m.get_qiankuanlistCompletedEventHandler(mym_get_qiankuanlistCompleted);
             this.mym.get_qiankuanlistCompleted += new CALLEZO.ws_m.get_qiankuanlistCompletedEventHandler(mym_get_qiankuanlistCompleted);
             this.mym.get_qiankuanlistAsync(CStatic.uToken.ToString(), ss, index_page.ToString());
         }
@@ -260,7 +261,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int i = CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int i = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             i++;
             try
             {
@@ -289,7 +290,7 @@ namespace CALLEZO.dir_Sale
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int i = CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int i = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             i--;
             if (i < 1)
             {
