@@ -57,6 +57,7 @@ namespace CALLEZO.dir_OA
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;//自动填充
+            for (int i = panel_fill.Controls.Count - 1; i >= 0; i--) panel_fill.Controls[i].Dispose();
             panel_fill.Controls.Clear();//清空子控件
             panel_fill.Controls.Add(c);//加载窗体
         }

@@ -48,6 +48,11 @@ namespace CALLEZO.Tests
             UI.Pick(main, "t_Class", "1");
             UI.Click(main, "btn_select");
             Assert.Null(g.DataSource);
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
+            Control oa = UI.Find<Control>(main, "UCOA_index");
+            UI.Click(main, "btn_card");
+            Assert.True(oa.IsDisposed);
             main.Close();
         }
 
@@ -80,6 +85,8 @@ namespace CALLEZO.Tests
             UI.Find<RadioButton>(main, "s_iyouxiao0").Checked = true;
             UI.Click(main, "btn_select");
             Assert.Null(g.DataSource);
+            UI.Click(main, "index_pageright");
+            UI.Click(main, "index_pageleft");
             UI.Find<RadioButton>(main, "s_iyouxiao100").Checked = true;
             UI.Click(main, "btn_select");
             Assert.Equal(1, g.Rows.Count);

@@ -63,7 +63,7 @@ namespace CALLEZO.dir_OA
                     string path = aa.FileName;
                     FileInfo FileInfo = new FileInfo(path);
                     byte[] imgByte = new byte[FileInfo.Length];
-                    FileInfo.OpenRead().Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
+                    using (FileStream fs = FileInfo.OpenRead()) fs.Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
                     if (imgByte.Length > 0)
                     {
                         if (imgByte.Length > 700000)
@@ -76,6 +76,7 @@ namespace CALLEZO.dir_OA
                         _ici_upic = 0;
                         string sName = DateTime.Now.ToString("yyMMddHHmmss") +
                                       d_code.CStatic.uId.ToString() + ".jpg"; //图片名称
+                        mya.UploadFileCompleted -= mya_UploadFileCompleted;
                         mya.UploadFileCompleted += mya_UploadFileCompleted;
                         mya.UploadFileAsync(d_code.CStatic.uToken.ToString(), imgByte, sName, d_code.CStatic.uBranch.ToString());
                         btn_pic.Tag = sName;
@@ -239,7 +240,7 @@ namespace CALLEZO.dir_OA
                     string path = aa.FileName;
                     FileInfo FileInfo = new FileInfo(path);
                     byte[] imgByte = new byte[FileInfo.Length];
-                    FileInfo.OpenRead().Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
+                    using (FileStream fs = FileInfo.OpenRead()) fs.Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
                     if (imgByte.Length > 0)
                     {
                         if (imgByte.Length > 700000)
@@ -252,6 +253,7 @@ namespace CALLEZO.dir_OA
                         _ici_upic = 0;
                         string sName = DateTime.Now.ToString("yyMMddHHmmss") +
                                       d_code.CStatic.uId.ToString() + ".jpg"; //图片名称
+                        mya.UploadFileCompleted -= mya_UploadFileCompleted;
                         mya.UploadFileCompleted += mya_UploadFileCompleted;
                         mya.UploadFileAsync(d_code.CStatic.uToken.ToString(), imgByte, sName, d_code.CStatic.uBranch.ToString());
                         btn_mp_pic1.Tag = sName;
@@ -275,7 +277,7 @@ namespace CALLEZO.dir_OA
                     string path = aa.FileName;
                     FileInfo FileInfo = new FileInfo(path);
                     byte[] imgByte = new byte[FileInfo.Length];
-                    FileInfo.OpenRead().Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
+                    using (FileStream fs = FileInfo.OpenRead()) fs.Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
                     if (imgByte.Length > 0)
                     {
                         if (imgByte.Length > 700000)
@@ -288,6 +290,7 @@ namespace CALLEZO.dir_OA
                         _ici_upic = 0;
                         string sName = DateTime.Now.ToString("yyMMddHHmmss") +
                                       d_code.CStatic.uId.ToString() + ".jpg"; //图片名称
+                        mya.UploadFileCompleted -= mya_UploadFileCompleted;
                         mya.UploadFileCompleted += mya_UploadFileCompleted;
                         mya.UploadFileAsync(d_code.CStatic.uToken.ToString(), imgByte, sName, d_code.CStatic.uBranch.ToString());
                         btn_mp_pic2.Tag = sName;
@@ -311,7 +314,7 @@ namespace CALLEZO.dir_OA
                     string path = aa.FileName;
                     FileInfo FileInfo = new FileInfo(path);
                     byte[] imgByte = new byte[FileInfo.Length];
-                    FileInfo.OpenRead().Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
+                    using (FileStream fs = FileInfo.OpenRead()) fs.Read(imgByte, 0, Convert.ToInt32(FileInfo.Length));
                     if (imgByte.Length > 0)
                     {
                         if (imgByte.Length > 700000)
@@ -324,6 +327,7 @@ namespace CALLEZO.dir_OA
                         _ici_upic = 0;
                         string sName = DateTime.Now.ToString("yyMMddHHmmss") +
                                       d_code.CStatic.uId.ToString() + ".jpg"; //图片名称
+                        mya.UploadFileCompleted -= mya_UploadFileCompleted;
                         mya.UploadFileCompleted += mya_UploadFileCompleted;
                         mya.UploadFileAsync(d_code.CStatic.uToken.ToString(), imgByte, sName, d_code.CStatic.uBranch.ToString());
                         btn_mp_pic3.Tag = sName;

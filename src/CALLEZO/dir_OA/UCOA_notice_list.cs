@@ -65,7 +65,8 @@ namespace CALLEZO.dir_OA
             {
                 _btnum = 1;
             }
-            _icib = 0;
+            _icib++;
+            myset.get_notice_listCompleted -= new get_notice_listCompletedEventHandler(myset_get_notice_listCompleted);
             myset.get_notice_listCompleted +=new get_notice_listCompletedEventHandler(myset_get_notice_listCompleted);
             myset.get_notice_listAsync(CStatic.uToken.ToString(), _coustr, _btnum.ToString());
         }
@@ -73,9 +74,8 @@ namespace CALLEZO.dir_OA
         int _icib = 0;
         void myset_get_notice_listCompleted(object sender, get_notice_listCompletedEventArgs e)
         {
-            if (_icib == 0)
+            if (--_icib == 0)
             {
-                _icib = 1;
                 string _type = "0";
                 try
                 {
@@ -198,7 +198,7 @@ namespace CALLEZO.dir_OA
         private void index_pageright_Click(object sender, EventArgs e)
         {//下一页
             _getnum = 0;//不需要总数
-            int _cury = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int _cury = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             _cury++;
             try
             {
@@ -222,7 +222,7 @@ namespace CALLEZO.dir_OA
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;//不需要总数
-            int _curpag = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int _curpag = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             _curpag--;
             if (_curpag < 1)
             {

@@ -72,6 +72,7 @@ namespace CALLEZO.dir_OA
             if (_pageid == 0) { _pageid = 1; }
 
             _icib = 0;
+            myset.get_act_listCompleted -= new CALLEZO.ws_oa.get_act_listCompletedEventHandler(myset_get_notice_listCompleted);
             myset.get_act_listCompleted += new CALLEZO.ws_oa.get_act_listCompletedEventHandler(myset_get_notice_listCompleted);
             myset.get_act_listAsync(CStatic.uToken.ToString(), _recommend, _pageid.ToString());
         }
@@ -186,7 +187,7 @@ namespace CALLEZO.dir_OA
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _page = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int _page = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             _page++;
             try { index_page.SelectedValue = _page.ToString(); }
             catch { }
@@ -206,7 +207,7 @@ namespace CALLEZO.dir_OA
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _page = CStatic.GetInt(index_page.SelectedValue.ToString());
+            int _page = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
             _page--;
             if (_page < 1) { _page = 1; }
             index_page.SelectedValue = _page.ToString();

@@ -575,7 +575,7 @@ namespace CALLEZO.dir_OA
                 sbqx.Append("-8");
                 int iactive = 0;
                 string allList = iworking.ToString() + "#" + s + "#" + u + "#" + c + "#" + ipwd.ToString() + "#" + iusername.ToString() + "#" + ibirth.ToString() + "#" + dbirth.ToString("yyyy-MM-dd") + "#" + ipost.ToString() + "#" + itm.ToString() + "#" + isex.ToString() + "#" + tel + "#" + cont + "#" + this._iid.ToString() + "#" + sbqx.ToString() + "#" + iactive.ToString();
-                if (this.myoa.re_workerup(CStatic.uToken.ToString(), DES.DecryptDES(allList, "KEY_HERE")) == "1")
+                if (this.myoa.re_workerup(CStatic.uToken.ToString(), DES.EncryptDES(allList, "KEY_HERE")) == "1")
                 {
                     c_getdefault.get_worker();
                     MessageBox.Show("操作完毕", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -593,7 +593,7 @@ namespace CALLEZO.dir_OA
         {
             if (MessageBox.Show("您确认要删除操作？", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
             {
-                if (this.myoa.re_workerdel(CStatic.uToken.ToString(), DES.DecryptDES(this._iid.ToString(), "KEY_HERE")) == "1")
+                if (this.myoa.re_workerdel(CStatic.uToken.ToString(), DES.EncryptDES(this._iid.ToString(), "KEY_HERE")) == "1")
                 {
                     c_getdefault.get_worker();
                     MessageBox.Show("操作完毕", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
