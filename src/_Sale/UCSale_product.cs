@@ -110,6 +110,7 @@ namespace CALLEZO.dir_Sale
                 page = 1;
             }
             this._icib = 0;
+            this.myproj.get_product_IMCompleted -= new CALLEZO.ws_product.get_product_IMCompletedEventHandler(this.myproj_get_product_IMCompleted);
             this.myproj.get_product_IMCompleted += new CALLEZO.ws_product.get_product_IMCompletedEventHandler(this.myproj_get_product_IMCompleted);
             this.myproj.get_product_IMAsync(d_code.CStatic.uToken.ToString(), queryStr, page.ToString());
         }
@@ -242,7 +243,7 @@ namespace CALLEZO.dir_Sale
             {
                 return;
             }
-            int pid = d_code.CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int pid = d_code.CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             pid++;
             try
             {
@@ -273,7 +274,7 @@ namespace CALLEZO.dir_Sale
             {
                 return;
             }
-            int pid = d_code.CStatic.GetInt(this.index_page.SelectedValue.ToString());
+            int pid = d_code.CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
             pid--;
             if (pid < 1)
             {
@@ -316,6 +317,7 @@ namespace CALLEZO.dir_Sale
                     }
                     Frm_sale_product_easy ff = new Frm_sale_product_easy(iid, stitle, fjiage);
                     ff.ShowDialog();
+                    ff.Dispose();
                     return;
                 }
             }

@@ -189,6 +189,9 @@ namespace CALLEZO.Tests
                     Assert.True(UI.Find<Button>(main, b).Enabled, b);
                 Assert.False(UI.Find<Button>(main, "btn_list_project").Enabled);
                 Assert.False(UI.Find<Button>(main, "btn_no_over").Enabled);
+                Control first = UI.Find<Panel>(UI.Find<Control>(main, "UCSale_index"), "panel_fill").Controls[0];
+                UI.Click(main, "btn_list_product");
+                Assert.True(first.IsDisposed);
             }
         }
     }

@@ -187,6 +187,7 @@ namespace CALLEZO.dir_Sale
             lbl_username.Tag = "";
             lbl_zk.Text = "10";
             lbl_sheng.Text = "";
+            lk_qk.Text = "未付款项 0 元-->点击";
             try
             {
                 dgva.DataBindings.Clear();

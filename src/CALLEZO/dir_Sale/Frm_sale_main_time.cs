@@ -97,6 +97,7 @@ namespace CALLEZO.dir_Sale
             PrintDocument pd = new PrintDocument();
             pd.PrintPage += new PrintPageEventHandler(this.pd_PrintPage);
             pd.Print();
+            pd.Dispose();
             if (MessageBox.Show("是否关闭窗口？", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
             {
                 this.DialogResult = DialogResult.OK;
@@ -114,6 +115,7 @@ namespace CALLEZO.dir_Sale
             string txtPrient = string.Format("{0,0}", strText);
 
             e.Graphics.DrawString(txtPrient, printFont, Brushes.Black, PointF.Empty);
+            printFont.Dispose();
         }
 
         private void kryptonButton1_Click(object sender, EventArgs e)

@@ -42,6 +42,7 @@ namespace CALLEZO.dir_Sale
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;
+            for (int i = panel_fill.Controls.Count - 1; i >= 0; i--) panel_fill.Controls[i].Dispose();
             panel_fill.Controls.Clear();
             panel_fill.Controls.Add(c);
 

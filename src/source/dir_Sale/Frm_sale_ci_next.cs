@@ -167,6 +167,7 @@ namespace CALLEZO.dir_Sale
  
             string result = string.Format("{0,0}", s);
             e.Graphics.DrawString(result, printFont, Brushes.Black, PointF.Empty);
+            printFont.Dispose();
      
         }
     }
