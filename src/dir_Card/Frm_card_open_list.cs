@@ -32,9 +32,9 @@ namespace CALLEZO.dir_Card
 
         private void Frm_card_open_list_Load(object sender, EventArgs e)
         {
-            DataTable _dw = CStatic.b_worker.Copy();
-            _dw.Rows.Add("0", "请选择");
-            s_worker.DataSource = _dw;
+            DataTable dt_worker = CStatic.b_worker.Copy();
+            dt_worker.Rows.Add("0", "请选择");
+            s_worker.DataSource = dt_worker;
             s_worker.DisplayMember = "a";
             s_worker.ValueMember = "id";
             s_worker.SelectedValue = "0";
@@ -42,9 +42,9 @@ namespace CALLEZO.dir_Card
             s_ds.Value = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01"));
             s_de.Value = DateTime.Now.AddDays(1);
 
-            DataTable _dp = CStatic._GetNewDataTable(CStatic.b_base, "sid=4");
-            _dp.Rows.Add("0", "请选择");
-            s_pay.DataSource = _dp;
+            DataTable dt_pay = CStatic._GetNewDataTable(CStatic.b_base, "sid=4");
+            dt_pay.Rows.Add("0", "请选择");
+            s_pay.DataSource = dt_pay;
             s_pay.DisplayMember = "title";
             s_pay.ValueMember = "id";
             s_pay.SelectedValue = "0";
@@ -86,18 +86,18 @@ namespace CALLEZO.dir_Card
         void mymem_get_cardopen_listCompleted(object sender, ws_mem.get_cardopen_listCompletedEventArgs e)
         {
             if (--_icib != 0) return;
-            string _sbs = "0";
-            try { _sbs = CStatic.GetStr(e.Result); }
+            string str_row = "0";
+            try { str_row = CStatic.GetStr(e.Result); }
             catch { }
-            string[] _r = _sbs.Split('#');
-            if (_sbs.Length <= 10 || _r[0].Length <= 3)
+            string[] strary = str_row.Split('#');
+            if (str_row.Length <= 10 || strary[0].Length <= 3)
             {
                 index_page.DataSource = null;
                 dataGridView1.DataSource = null;
                 return;
             }
             dataGridView1.Columns.Clear();
-            dataGridView1.DataSource = JsonConvert.DeserializeObject<DataTable>(_r[0]);
+            dataGridView1.DataSource = JsonConvert.DeserializeObject<DataTable>(strary[0]);
             dataGridView1.Columns["a"].HeaderText = "姓名";
             dataGridView1.Columns["b"].HeaderText = "卡号";
             dataGridView1.Columns["c"].HeaderText = "电话";
@@ -111,15 +111,15 @@ namespace CALLEZO.dir_Card
             dataGridView1.Columns["i"].Visible = s_ishowtc.Checked;
             if (_getnum == 1)
             {
-                lbl_count.Text = _r[4];
-                DataTable _tb = new DataTable();
-                _tb.Columns.Add("ID", typeof(int));
-                _tb.Columns.Add("Title", typeof(string));
-                for (int _x = 1; _x <= CStatic.GetInt(_r[2]); _x++)
+                lbl_count.Text = strary[4];
+                DataTable dt1 = new DataTable();
+                dt1.Columns.Add("ID", typeof(int));
+                dt1.Columns.Add("Title", typeof(string));
+                for (int i = 1; i <= CStatic.GetInt(strary[2]); i++)
                 {
-                    _tb.Rows.Add(_x, "第 " + _x.ToString() + " 页");
+                    dt1.Rows.Add(i, "第 " + i.ToString() + " 页");
                 }
-                index_page.DataSource = _tb;
+                index_page.DataSource = dt1;
                 index_page.DisplayMember = "title";
                 index_page.ValueMember = "id";
                 index_page.SelectedValue = "1";
@@ -137,10 +137,10 @@ namespace CALLEZO.dir_Card
         {
             if (e.RowIndex >= 0 && dataGridView1.Columns[e.ColumnIndex].Name == "btn_cc")
             {
-                int _ic1 = 0;
-                try { _ic1 = CStatic.GetInt(dataGridView1.Rows[e.RowIndex].Cells["ID"].Value.ToString()); }
+                int _id = 0;
+                try { _id = CStatic.GetInt(dataGridView1.Rows[e.RowIndex].Cells["ID"].Value.ToString()); }
                 catch { }
-                Frm_card_open_up frm = new Frm_card_open_up(_ic1);
+                Frm_card_open_up frm = new Frm_card_open_up(_id);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     _getnum = 1;
@@ -165,12 +165,12 @@ namespace CALLEZO.dir_Card
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _x = 0;
-            try { _x = CStatic.GetInt(index_page.SelectedValue.ToString()); }
+            int gi = 0;
+            try { gi = CStatic.GetInt(index_page.SelectedValue.ToString()); }
             catch { }
-            if (_x < index_page.Items.Count)
+            if (gi < index_page.Items.Count)
             {
-                index_page.SelectedValue = (_x + 1).ToString();
+                index_page.SelectedValue = (gi + 1).ToString();
             }
             getlist();
         }
@@ -178,12 +178,12 @@ namespace CALLEZO.dir_Card
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _x = 0;
-            try { _x = CStatic.GetInt(index_page.SelectedValue.ToString()); }
+            int gi = 0;
+            try { gi = CStatic.GetInt(index_page.SelectedValue.ToString()); }
             catch { }
-            if (_x > 1)
+            if (gi > 1)
             {
-                index_page.SelectedValue = (_x - 1).ToString();
+                index_page.SelectedValue = (gi - 1).ToString();
             }
             getlist();
         }

@@ -49,16 +49,16 @@ namespace CALLEZO.dir_Card
 
         private void Frm_ci_list_Load(object sender, EventArgs e)
         {
-            int _wa = Screen.PrimaryScreen.Bounds.Width;
-            this.Width = _wa - 285;
+            int iWidth = Screen.PrimaryScreen.Bounds.Width;
+            this.Width = iWidth - 285;
             this.Height = Screen.PrimaryScreen.Bounds.Height - 400;
             StartPosition = FormStartPosition.CenterScreen;
             WindowState = FormWindowState.Normal;
             this.Location = new Point(150, 265);
 
-            System.Data.DataTable _dchisaler = CStatic.b_worker.Copy(); ;
-            _dchisaler.Rows.Add("0", "请选择");
-            s_worker.DataSource = _dchisaler;
+            System.Data.DataTable dt_worker = CStatic.b_worker.Copy();
+            dt_worker.Rows.Add("0", "请选择");
+            s_worker.DataSource = dt_worker;
             s_worker.DisplayMember = "a";
             s_worker.ValueMember = "id";
             s_worker.SelectedValue = "0";
@@ -66,9 +66,9 @@ namespace CALLEZO.dir_Card
             s_ds.Value = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-01"));
             s_de.Value = DateTime.Now.AddDays(1);
 
-            System.Data.DataTable _dctip = CStatic._GetNewDataTable(CStatic.b_base, "sid=4");
-            _dctip.Rows.Add("0", "请选择");
-            s_pay.DataSource = _dctip;
+            System.Data.DataTable dt_pay = CStatic._GetNewDataTable(CStatic.b_base, "sid=4");
+            dt_pay.Rows.Add("0", "请选择");
+            s_pay.DataSource = dt_pay;
             s_pay.DisplayMember = "title";
             s_pay.ValueMember = "id";
             s_pay.SelectedValue = "0";
@@ -160,51 +160,51 @@ namespace CALLEZO.dir_Card
             if (_icib == 0)
             {
                 _icib = 1;
-                string _sbs = "0";
+                string str_row = "0";
                 try
                 {
-                    _sbs = CStatic.GetStr(e.Result);
+                    str_row = CStatic.GetStr(e.Result);
                 }
                 catch { }
 
-                if (_sbs.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string _sbs1 = "";
-                    int _sbs2 = 1;
-                    int _istab3 = 1;
-                    string _istab4 = "";
-                    string[] _tc_re1sult = _sbs.Split('#');
+                    string str_list = "";
+                    int ici_pagecount = 1;
+                    int ici_count = 1;
+                    string str_wel = "";
+                    string[] strary = str_row.Split('#');
                     try
                     {
-                        _sbs1 = _tc_re1sult[0];
+                        str_list = strary[0];
                     }
                     catch { }
                     try
                     {
-                        CStatic.GetInt(_tc_re1sult[1]);
+                        CStatic.GetInt(strary[1]);
                     }
                     catch { }
                     try
                     {
-                        _sbs2 = CStatic.GetInt(_tc_re1sult[2]);
+                        ici_pagecount = CStatic.GetInt(strary[2]);
                     }
                     catch { }
                     try
                     {
-                        _istab3 = CStatic.GetInt(_tc_re1sult[3]);
+                        ici_count = CStatic.GetInt(strary[3]);
                     }
                     catch { }
                     try
                     {
-                        _istab4 = _tc_re1sult[4];
+                        str_wel = strary[4];
                     }
                     catch { }
 
-                    if (_sbs1.Length > 3)
+                    if (str_list.Length > 3)
                     {
-                        System.Data.DataTable _tc_table = JsonConvert.DeserializeObject<System.Data.DataTable>(_sbs1);
+                        System.Data.DataTable dt = JsonConvert.DeserializeObject<System.Data.DataTable>(str_list);
                         dataGridView1.Columns.Clear();
-                        dataGridView1.DataSource = _tc_table;
+                        dataGridView1.DataSource = dt;
                         dataGridView1.Columns["a"].HeaderText = "姓名";
                         dataGridView1.Columns["b"].HeaderText = "卡号";
                         dataGridView1.Columns["c"].HeaderText = "电话";
@@ -236,18 +236,18 @@ namespace CALLEZO.dir_Card
 
                         if (_getnum == 1)
                         {
-                            lbl_count.Text = _istab4;
+                            lbl_count.Text = str_wel;
 
-                            System.Data.DataTable _tc_tb = new System.Data.DataTable();
-                            _tc_tb.Columns.Add("ID", typeof(int));
-                            _tc_tb.Columns.Add("Title", typeof(string));
-                            for (int _x = 1; _x <= _sbs2; _x++)
+                            System.Data.DataTable dt1 = new System.Data.DataTable();
+                            dt1.Columns.Add("ID", typeof(int));
+                            dt1.Columns.Add("Title", typeof(string));
+                            for (int i = 1; i <= ici_pagecount; i++)
                             {
-                                string _b = "第 " + _x.ToString() + " 页";
-                                _tc_tb.Rows.Add(_x, _b);
+                                string s_t = "第 " + i.ToString() + " 页";
+                                dt1.Rows.Add(i, s_t);
                             }
 
-                            index_page.DataSource = _tc_tb;
+                            index_page.DataSource = dt1;
                             index_page.DisplayMember = "title";
                             index_page.ValueMember = "id";
                             index_page.SelectedValue = "1";
@@ -289,13 +289,13 @@ namespace CALLEZO.dir_Card
                 dataGridView1.CurrentRow.Selected = true;
                 if (this.dataGridView1.Columns[e.ColumnIndex].Name == "btn_cc")
                 {
-                    int _ic1 = 0;
+                    int _id = 0;
                     try
                     {
-                        _ic1 = CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
+                        _id = CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
                     }
                     catch { }
-                    Frm_ci_up frm = new Frm_ci_up(_ic1);
+                    Frm_ci_up frm = new Frm_ci_up(_id);
                     if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
 
@@ -304,13 +304,13 @@ namespace CALLEZO.dir_Card
 
                 if (this.dataGridView1.Columns[e.ColumnIndex].Name == "btn_salelist")
                 {
-                    int _ic1 = 0;
+                    int _id = 0;
                     try
                     {
-                        _ic1 = CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
+                        _id = CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
                     }
                     catch { }
-                    dir_Sale.Frm_sale_ci_list frm = new dir_Sale.Frm_sale_ci_list(_ic1);
+                    dir_Sale.Frm_sale_ci_list frm = new dir_Sale.Frm_sale_ci_list(_id);
                     frm.ShowDialog();
                 }
             }
@@ -319,23 +319,23 @@ namespace CALLEZO.dir_Card
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _x = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
-            _x++;
+            int gi = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
+            gi++;
             try
             {
-                index_page.SelectedValue = _x.ToString();
+                index_page.SelectedValue = gi.ToString();
             }
             catch { }
-            int _b = 0;
+            int gi1 = 0;
             try
             {
-                _b = CStatic.GetInt(index_page.SelectedValue.ToString());
+                gi1 = CStatic.GetInt(index_page.SelectedValue.ToString());
             }
             catch
             { }
-            if (_b < 1)
+            if (gi1 < 1)
             {
-                index_page.SelectedValue = (_x - 1).ToString();
+                index_page.SelectedValue = (gi - 1).ToString();
             }
             getlist();
         }
@@ -349,13 +349,13 @@ namespace CALLEZO.dir_Card
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int _x = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
-            _x--;
-            if (_x < 1)
+            int gi = CStatic.GetInt(Convert.ToString(index_page.SelectedValue));
+            gi--;
+            if (gi < 1)
             {
-                _x = 1;
+                gi = 1;
             }
-            index_page.SelectedValue = _x.ToString();
+            index_page.SelectedValue = gi.ToString();
             getlist();
         }
 

@@ -25,7 +25,7 @@ namespace CALLEZO.dir_Mem
 
         private void ui_cardid_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 btn_bind_Click(sender, e);
             }

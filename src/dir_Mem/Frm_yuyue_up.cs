@@ -49,27 +49,23 @@ namespace CALLEZO.dir_Mem
             this.ui_ireception_admin.DisplayMember = "b";
             this.ui_ireception_admin.ValueMember = "id";
             string SqlStr = "select b.title,a.ireception,a.ireception_admin,a.cont,a.ireception_time,\r\n1 as itip,a.itip_title,a.itip_time,a.addtime,c.title,\r\nc.igold as act_gold,a.igold  \r\nfrom tb_yuyue as a left join member as b on a.mid=b.id\r\n left join tb_act as c on a.itip_class=c.id \r\n where a.idel=0 and a.id=" + this._iID.ToString();
-            string[] array = this.mycg.GetDataReader(SqlStr).Split(new char[]
-            {
-                '#'
-            });
+            string[] _drr = this.mycg.GetDataReader(SqlStr).Split('#');
             try
             {
-                this.label1.Text = CStatic.GetStr(array[1]);
+                this.label1.Text = CStatic.GetStr(_drr[1]);
             }
             catch
             {
             }
-            int num = 0;
+            int iReception = 0;
             try
             {
-                num = CStatic.GetInt(array[2]);
+                iReception = CStatic.GetInt(_drr[2]);
             }
             catch
             {
             }
-            int num2 = num;
-            switch (num2)
+            switch (iReception)
             {
                 case 0:
                     this.s_over0.Checked = true;
@@ -83,63 +79,63 @@ namespace CALLEZO.dir_Mem
             }
             try
             {
-                this.ui_ireception_admin.SelectedValue = CStatic.GetInt(array[3]);
+                this.ui_ireception_admin.SelectedValue = CStatic.GetInt(_drr[3]);
             }
             catch
             {
             }
             try
             {
-                this.ui_cont.Text = array[4];
+                this.ui_cont.Text = _drr[4];
             }
             catch
             {
             }
             try
             {
-                this.ui_ireception_time.Value = DateTime.Parse(array[5]);
+                this.ui_ireception_time.Value = DateTime.Parse(_drr[5]);
             }
             catch
             {
             }
             try
             {
-                this.ui_itip_title.Text = array[7];
+                this.ui_itip_title.Text = _drr[7];
             }
             catch
             {
             }
             try
             {
-                this.ui_itip_time.Value = DateTime.Parse(array[8]);
+                this.ui_itip_time.Value = DateTime.Parse(_drr[8]);
             }
             catch
             {
             }
             try
             {
-                this.label2.Text = array[9];
+                this.label2.Text = _drr[9];
             }
             catch
             {
             }
             try
             {
-                this.label4.Text = array[10];
+                this.label4.Text = _drr[10];
             }
             catch
             {
             }
             try
             {
-                this.ui_igold_act.Text = array[11];
+                this.ui_igold_act.Text = _drr[11];
             }
             catch
             {
             }
             try
             {
-                this.ui_igold.Text = array[12];
+                this.ui_igold.Text = _drr[12];
             }
             catch
             {
@@ -172,8 +168,8 @@ namespace CALLEZO.dir_Mem
         {
             if (MessageBox.Show("您确认要删除操作？", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
             {
-                string value = this.mymkt.re_recep_del(CStatic.uToken.ToString(), this._iID.ToString());
-                if (value == "1")
+                string result = this.mymkt.re_recep_del(CStatic.uToken.ToString(), this._iID.ToString());
+                if (result == "1")
                 {
                     MessageBox.Show("操作完毕！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     base.DialogResult = DialogResult.OK;
@@ -190,7 +186,7 @@ namespace CALLEZO.dir_Mem
         {
             int iprint = 0;
             string iContent = CStatic.GetStr(this.ui_cont.Text.ToString());
-            DateTime value = this.ui_ireception_time.Value;
+            DateTime iReception_time = this.ui_ireception_time.Value;
             int iReception_admin = 0;
             try
             {
@@ -199,34 +195,34 @@ namespace CALLEZO.dir_Mem
             catch
             {
             }
-            int num = 0;
-            DateTime value2 = this.ui_itip_time.Value;
+            int iReception = 0;
+            DateTime iTip_time = this.ui_itip_time.Value;
             string iTip_title = CStatic.GetStr(this.ui_itip_title.Text.ToString());
             if (this.s_over_1.Checked)
             {
-                num = -1;
+                iReception = -1;
             }
             if (this.s_over0.Checked)
             {
-                num = 0;
+                iReception = 0;
             }
             if (this.s_over1.Checked)
             {
-                num = 1;
+                iReception = 1;
             }
-            int num2 = CStatic.GetInt(this.ui_igold.Text.ToString());
-            int num3 = CStatic.GetInt(this.ui_igold_act.Text.ToString());
-            if (num == 1 && num2 != num3)
+            int iGold = CStatic.GetInt(this.ui_igold.Text.ToString());
+            int iGold_act = CStatic.GetInt(this.ui_igold_act.Text.ToString());
+            if (iReception == 1 && iGold != iGold_act)
             {
-                if (MessageBox.Show("本活动应扣除积分:" + num3.ToString() + ",现确认积分" + num2.ToString() + ",点击'否'进行修改，点击'是'继续进行下一步操作", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.No)
+                if (MessageBox.Show("本活动应扣除积分:" + iGold_act.ToString() + ",现确认积分" + iGold.ToString() + ",点击'否'进行修改，点击'是'继续进行下一步操作", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.No)
                 {
                     return;
                 }
             }
-            string jsonstr = this._iID.ToString() + "#" + num.ToString() + "#" + iprint.ToString() + "#" + iReception_admin.ToString() + "#" + value.ToString("yyyy-MM-dd HH:mm:ss") + "#" + iContent;
-            jsonstr = jsonstr + "#" + value2.ToString("yyyy-MM-dd HH:mm:ss") + "#" + iTip_title + "#" + num2.ToString();
-            string text = this.mymkt.re_yuyue_up(CStatic.uToken.ToString(), jsonstr);
-            if (text == "1")
+            string jsonstr = this._iID.ToString() + "#" + iReception.ToString() + "#" + iprint.ToString() + "#" + iReception_admin.ToString() + "#" + iReception_time.ToString("yyyy-MM-dd HH:mm:ss") + "#" + iContent;
+            jsonstr = jsonstr + "#" + iTip_time.ToString("yyyy-MM-dd HH:mm:ss") + "#" + iTip_title + "#" + iGold.ToString();
+            string result = this.mymkt.re_yuyue_up(CStatic.uToken.ToString(), jsonstr);
+            if (result == "1")
             {
                 MessageBox.Show("操作完毕！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 base.DialogResult = DialogResult.OK;
@@ -234,7 +230,7 @@ namespace CALLEZO.dir_Mem
             }
             else
             {
-                MessageBox.Show(text, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(result, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

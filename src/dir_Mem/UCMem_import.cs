@@ -97,8 +97,6 @@ namespace CALLEZO.dir_Mem
                 
                 //获取数值
                 string s1 = d_code.CStatic.GetStr(this.dataGridView1.Rows[iDataGridViewnum].Cells["会员类型"].Value.ToString());//会员类型
-                string s1_v = "";
-                s1_v=s1;
 
                 string s2 = d_code.CStatic.GetStr(this.dataGridView1.Rows[iDataGridViewnum].Cells["卡号"].Value.ToString());
                 string s3 = d_code.CStatic.GetStr(this.dataGridView1.Rows[iDataGridViewnum].Cells["卡内号"].Value.ToString());
@@ -107,7 +105,7 @@ namespace CALLEZO.dir_Mem
                 string s5_v = d_code.CStatic.GetStr(this.dataGridView1.Rows[iDataGridViewnum].Cells["性别"].Value.ToString());
                 try
                 {
-                    if (s5_v == "男".ToString())
+                    if (s5_v == "男")
                     {
                         s5 = 1;
                     }
@@ -139,7 +137,7 @@ namespace CALLEZO.dir_Mem
                 }
                 else
                 {
-                    string m_in = d_code.CStatic.uBranch.ToString() + "#" + s1_v + "#" + s2 + "#" + s3 + "#" + s4 + "#" + s5.ToString();
+                    string m_in = d_code.CStatic.uBranch.ToString() + "#" + s1 + "#" + s2 + "#" + s3 + "#" + s4 + "#" + s5.ToString();
                     m_in = m_in + "#" + s6 + "#" + s7 + "#" + s8 + "#" + s9 + "#" + s10;
                     m_in = m_in + "#" + s11;
                     string re = "0";

@@ -137,47 +137,47 @@ namespace CALLEZO.dir_Mem
             if (_ici_page == 0)
             {
                 _ici_page = 1;
-                string ss = "0";
+                string str_row = "0";
                 try
                 {
-                    ss = CALLEZO.d_code.CStatic.GetStr(e.Result);
+                    str_row = CALLEZO.d_code.CStatic.GetStr(e.Result);
                 }
                 catch { }
-                if (ss.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string ss1 = "";
-                    int pre_int = 1;
-                    int page_int = 1;
-                    string count_0 = "0";
-                    string[] sArray1 = ss.Split('#');
+                    string str_list = "";
+                    int ici_pagecount = 1;
+                    int ici_count = 1;
+                    string str_wel = "0";
+                    string[] strary = str_row.Split('#');
                     try
                     {
-                        ss1 = sArray1[0];
+                        str_list = strary[0];
                     }
                     catch { }
                     try
                     {
-                        CALLEZO.d_code.CStatic.GetInt(sArray1[1]);
+                        CALLEZO.d_code.CStatic.GetInt(strary[1]);
                     }
                     catch { }
                     try
                     {
-                        pre_int = CALLEZO.d_code.CStatic.GetInt(sArray1[2]);
+                        ici_pagecount = CALLEZO.d_code.CStatic.GetInt(strary[2]);
                     }
                     catch { }
                     try
                     {
-                        page_int = CALLEZO.d_code.CStatic.GetInt(sArray1[3]);
+                        ici_count = CALLEZO.d_code.CStatic.GetInt(strary[3]);
                     }
                     catch { }
                     try
                     {
-                        count_0 = sArray1[4];
+                        str_wel = strary[4];
                     }
                     catch { }
-                    if (ss1.Length > 3)
+                    if (str_list.Length > 3)
                     {
-                        DataTable dt1 = JsonConvert.DeserializeObject<DataTable>(ss1);
+                        DataTable dt1 = JsonConvert.DeserializeObject<DataTable>(str_list);
                         this.dataGridView1.Columns.Clear();
                         this.dataGridView1.DataSource = dt1;
                         this.dataGridView1.Columns["a"].HeaderText = "姓名";
@@ -190,14 +190,14 @@ namespace CALLEZO.dir_Mem
                         this.dataGridView1.Columns["mid"].Visible = false;
                         if (_getnum == 1)
                         {
-                            lbl_count.Text = "共查找到名单：" + page_int.ToString();
+                            lbl_count.Text = "共查找到名单：" + ici_count.ToString();
                             DataTable dt_page = new DataTable();
                             dt_page.Columns.Add("ID", typeof(int));
                             dt_page.Columns.Add("Title", typeof(string));
-                            for (int i = 1; i <= pre_int; i++)
+                            for (int i = 1; i <= ici_pagecount; i++)
                             {
-                                string aa = ("第 " + i.ToString() + " 页");
-                                dt_page.Rows.Add(i, aa);
+                                string s_t = "第 " + i.ToString() + " 页";
+                                dt_page.Rows.Add(i, s_t);
                             }
                             index_page.DataSource = dt_page;
                             index_page.DisplayMember = "title";
