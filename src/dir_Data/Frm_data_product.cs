@@ -61,47 +61,47 @@ namespace CALLEZO.dir_Data
 
 		private void kryptonButton1_Click(object sender, EventArgs e)
 		{
-			string sParam = "";
+			string str_re = "";
 			try
 			{
-				sParam = myg.ghost_com_product(CStatic.uToken.ToString(), _date.ToString("yyyy-MM-dd"));
+				str_re = myg.ghost_com_product(CStatic.uToken.ToString(), _date.ToString("yyyy-MM-dd"));
 			}
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
-			string sParam2 = "";
-			string sParam3 = "";
-			string text = "";
-			string[] array = sParam.Split('^');
+			string str_add = "";
+			string str_del = "";
+			string str_chang = "";
+			string[] strary = str_re.Split('^');
 			try
 			{
-				sParam2 = array[0];
+				str_add = strary[0];
 			}
 			catch
 			{
 			}
 			try
 			{
-				sParam3 = CStatic.GetStr(array[1]);
+				str_del = CStatic.GetStr(strary[1]);
 			}
 			catch
 			{
 			}
 			try
 			{
-				text = CStatic.GetStr(array[2]);
+				str_chang = CStatic.GetStr(strary[2]);
 			}
 			catch
 			{
 			}
-			DataTable dataSource;
-			try { dataSource=(DataTable)JsonConvert.DeserializeObject(sParam2, typeof(DataTable)); }
-			catch { MessageBox.Show(sParam, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+			DataTable dt_add;
+			try { dt_add=(DataTable)JsonConvert.DeserializeObject(str_add, typeof(DataTable)); }
+			catch { MessageBox.Show(str_re, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 			try
 			{
-				dgv_add.DataSource = dataSource;
+				dgv_add.DataSource = dt_add;
 			}
 			catch
 			{
@@ -115,13 +115,13 @@ namespace CALLEZO.dir_Data
 			catch
 			{
 			}
-			DataTable dataSource2;
-			try { dataSource2=(DataTable)JsonConvert.DeserializeObject(sParam3, typeof(DataTable)); }
-			catch { MessageBox.Show(sParam, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+			DataTable dt_del;
+			try { dt_del=(DataTable)JsonConvert.DeserializeObject(str_del, typeof(DataTable)); }
+			catch { MessageBox.Show(str_re, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
 			try
 			{
-				dgv_del.DataSource = dataSource2;
+				dgv_del.DataSource = dt_del;
 			}
 			catch
 			{
@@ -137,13 +137,13 @@ namespace CALLEZO.dir_Data
 			catch
 			{
 			}
-			DataTable dataSource3;
+			DataTable dt_chang;
 
-			try { dataSource3=(DataTable)JsonConvert.DeserializeObject(text, typeof(DataTable)); }
-			catch { MessageBox.Show(sParam, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
+			try { dt_chang=(DataTable)JsonConvert.DeserializeObject(str_chang, typeof(DataTable)); }
+			catch { MessageBox.Show(str_re, "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 			try
 			{
-				dgv_chang.DataSource = dataSource3;
+				dgv_chang.DataSource = dt_chang;
 			}
 			catch
 			{
@@ -161,17 +161,17 @@ namespace CALLEZO.dir_Data
 
 		private void dgv_add_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			int num = 0;
+			int _id = 0;
 			try
 			{
-				num = int.Parse(dgv_add.Rows[e.RowIndex].Cells["id"].Value.ToString());
+				_id = int.Parse(dgv_add.Rows[e.RowIndex].Cells["id"].Value.ToString());
 			}
 			catch
 			{
 			}
-			if (num > 0)
+			if (_id > 0)
 			{
-				new dir_Sale.Frm_sale_product_up(num)
+				new dir_Sale.Frm_sale_product_up(_id)
 				{
 					MdiParent = base.MdiParent
 				}.Show();
@@ -180,17 +180,17 @@ namespace CALLEZO.dir_Data
 
 		private void dgv_chang_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			int num = 0;
+			int _id = 0;
 			try
 			{
-				num = int.Parse(dgv_chang.Rows[e.RowIndex].Cells["id"].Value.ToString());
+				_id = int.Parse(dgv_chang.Rows[e.RowIndex].Cells["id"].Value.ToString());
 			}
 			catch
 			{
 			}
-			if (num > 0)
+			if (_id > 0)
 			{
-				new dir_Sale.Frm_sale_product_up(num)
+				new dir_Sale.Frm_sale_product_up(_id)
 				{
 					MdiParent = base.MdiParent
 				}.Show();

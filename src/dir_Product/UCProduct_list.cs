@@ -10,7 +10,7 @@ namespace CALLEZO.dir_Product
     public partial class UCProduct_list : UserControl
     {
         private CALLEZO.d_code.CGlobal mycg = new CALLEZO.d_code.CGlobal();
-        private CALLEZO.ws_product.ws_prod myproj = new CALLEZO.ws_product.ws_prod();
+        private CALLEZO.ws_product.ws_prod myprod = new CALLEZO.ws_product.ws_prod();
 
         private int _getnum = 1;
         private int _icib = 0;
@@ -76,36 +76,33 @@ namespace CALLEZO.dir_Product
                 mypage = 1;
             }
             this._icib = 0;
-            myproj.get_product_listCompleted -= new get_product_listCompletedEventHandler(this.myset_get_notice_listCompleted);
-            myproj.get_product_listCompleted += new get_product_listCompletedEventHandler(this.myset_get_notice_listCompleted);
-            myproj.get_product_listAsync(CALLEZO.d_code.CStatic.uToken.ToString(), myStr, mypage.ToString());
+            myprod.get_product_listCompleted -= new get_product_listCompletedEventHandler(this.myprod_get_product_listCompleted);
+            myprod.get_product_listCompleted += new get_product_listCompletedEventHandler(this.myprod_get_product_listCompleted);
+            myprod.get_product_listAsync(CALLEZO.d_code.CStatic.uToken.ToString(), myStr, mypage.ToString());
         }
 
-        private void myset_get_notice_listCompleted(object sender, get_product_listCompletedEventArgs e)
+        private void myprod_get_product_listCompleted(object sender, get_product_listCompletedEventArgs e)
         {
             if (this._icib == 0)
             {
                 this._icib = 1;
-                string v = "0";
+                string str_row = "0";
                 try
                 {
-                    v = CALLEZO.d_code.CStatic.GetStr(e.Result);
+                    str_row = CALLEZO.d_code.CStatic.GetStr(e.Result);
                 }
                 catch
                 {
                 }
-                if (v.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string Str1 = "";
-                    int npagecount = 1;
-                    int _count = 1;
-                    string[] StrArray = v.Split(new char[]
-                    {
-                        '#'
-                    });
+                    string str_list = "";
+                    int ici_pagecount = 1;
+                    int ici_count = 1;
+                    string[] strary = str_row.Split('#');
                     try
                     {
-                        Str1 = StrArray[0];
+                        str_list = strary[0];
                     }
                     catch
                     {
@@ -113,35 +110,28 @@ namespace CALLEZO.dir_Product
                     
                     try
                     {
-                        CALLEZO.d_code.CStatic.GetInt(StrArray[1]);
+                        CALLEZO.d_code.CStatic.GetInt(strary[1]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        npagecount = CALLEZO.d_code.CStatic.GetInt(StrArray[2]);
+                        ici_pagecount = CALLEZO.d_code.CStatic.GetInt(strary[2]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        _count = CALLEZO.d_code.CStatic.GetInt(StrArray[3]);
+                        ici_count = CALLEZO.d_code.CStatic.GetInt(strary[3]);
                     }
                     catch
                     {
                     }
-                    try
+                    if (str_list.Length > 3)
                     {
-                        string Str2 = StrArray[4];
-                    }
-                    catch
-                    {
-                    }
-                    if (Str1.Length > 3)
-                    {
-                        DataTable dt = JsonConvert.DeserializeObject<DataTable>(Str1);
+                        DataTable dt = JsonConvert.DeserializeObject<DataTable>(str_list);
                         dataGridView1.Columns.Clear();
                         dataGridView1.DataSource = dt;
                         dataGridView1.Columns["a"].HeaderText = "类型";
@@ -149,18 +139,14 @@ namespace CALLEZO.dir_Product
                         dataGridView1.Columns["c"].HeaderText = "报价";
                         if (this._getnum == 1)
                         {
-                            this.lbl_count.Text = "共查到到记录：" + _count.ToString();
+                            this.lbl_count.Text = "共查到到记录：" + ici_count.ToString();
                             DataTable MyTable1 = new DataTable();
                             MyTable1.Columns.Add("ID", typeof(int));
                             MyTable1.Columns.Add("Title", typeof(string));
-                            for (int i = 1; i <= npagecount; i++)
+                            for (int i = 1; i <= ici_pagecount; i++)
                             {
-                                string Strt = "第 " + i.ToString() + " 页";
-                                MyTable1.Rows.Add(new object[]
-                                {
-                                    i,
-                                    Strt
-                                });
+                                string s_t = "第 " + i.ToString() + " 页";
+                                MyTable1.Rows.Add(i, s_t);
                             }
                             this.index_page.DataSource = MyTable1;
                             this.index_page.DisplayMember = "title";
@@ -206,8 +192,8 @@ namespace CALLEZO.dir_Product
                     catch
                     {
                     }
-                    CALLEZO.dir_Product.Frm_product_up Frm_product_up = new CALLEZO.dir_Product.Frm_product_up(_id);
-                    if (Frm_product_up.ShowDialog() == DialogResult.OK)
+                    CALLEZO.dir_Product.Frm_product_up frm = new CALLEZO.dir_Product.Frm_product_up(_id);
+                    if (frm.ShowDialog() == DialogResult.OK)
                     {
                         this.getlist();
                         return;
@@ -241,15 +227,15 @@ namespace CALLEZO.dir_Product
             catch
             {
             }
-            int mypagecount = 0;
+            int tempint = 0;
             try
             {
-                mypagecount = CALLEZO.d_code.CStatic.GetInt(this.index_page.SelectedValue.ToString());
+                tempint = CALLEZO.d_code.CStatic.GetInt(this.index_page.SelectedValue.ToString());
             }
             catch
             {
             }
-            if (mypagecount < 1)
+            if (tempint < 1)
             {
                 this.index_page.SelectedValue = (RightInt - 1).ToString();
             }
@@ -259,13 +245,13 @@ namespace CALLEZO.dir_Product
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             this._getnum = 0;
-            int RightInt = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
-            RightInt--;
-            if (RightInt < 1)
+            int pageint = CALLEZO.d_code.CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
+            pageint--;
+            if (pageint < 1)
             {
-                RightInt = 1;
+                pageint = 1;
             }
-            this.index_page.SelectedValue = RightInt.ToString();
+            this.index_page.SelectedValue = pageint.ToString();
             this.getlist();
         }
     }

@@ -388,7 +388,7 @@ namespace CALLEZO.dir_TALRATRO
             this.btn_add.TabIndex = 572;
             this.btn_add.Text = "商品信息发布";
             this.btn_add.UseVisualStyleBackColor = false;
-            this.btn_add.Click += new System.EventHandler(this.button4_Click);
+            this.btn_add.Click += new System.EventHandler(this.btn_add_Click);
             // 
             // btn_logo_up
             // 

@@ -58,8 +58,7 @@ namespace CALLEZO.dir_TALRATRO
                     using (FileStream fs = fi.OpenRead()) fs.Read(f, 0, Convert.ToInt32(fi.Length));
                     if (f.Length != 0)
                     {
-                        int int_paa = 1000000;
-                        if (f.Length > int_paa)
+                        if (f.Length > 1000000)
                         {
                             MessageBox.Show("图片不能大约900k", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
@@ -94,8 +93,8 @@ namespace CALLEZO.dir_TALRATRO
                     MessageBox.Show("无图片！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
-                string StrPost = mymkb.DeleFile_mkbpro(CStatic.uToken.ToString(), tag_pic);
-                if (StrPost == "1")
+                string result = mymkb.DeleFile_mkbpro(CStatic.uToken.ToString(), tag_pic);
+                if (result == "1")
                 {
                     btn_up.Tag = "";
                     img_show.Image = null;
@@ -167,7 +166,7 @@ namespace CALLEZO.dir_TALRATRO
         }
 
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btn_add_Click(object sender, EventArgs e)
         {
 
             int int_class = 0;
@@ -179,8 +178,8 @@ namespace CALLEZO.dir_TALRATRO
             {
 
             }
-            float int_price_old = CStatic.GetFloat(ui_iprice_old.Text.ToString());
-            float int_price = CStatic.GetFloat(ui_iprice.Text.ToString());
+            float iprice_old = CStatic.GetFloat(ui_iprice_old.Text.ToString());
+            float iprice = CStatic.GetFloat(ui_iprice.Text.ToString());
             int int_order = (int)ui_iorder.Value;
             string str_title = CStatic.GetStr(ui_title.Text);
             string str_cont = CStatic.GetStr(ui_cont.Text);
@@ -237,12 +236,12 @@ namespace CALLEZO.dir_TALRATRO
             }
 
 
-            string str_cont1 = int_class.ToString() + "^" + int_order.ToString() + "^" + int_price_old.ToString() + "^" + int_price.ToString() + "^" + str_title + "^" + str_cont;
+            string str_cont1 = int_class.ToString() + "^" + int_order.ToString() + "^" + iprice_old.ToString() + "^" + iprice.ToString() + "^" + str_title + "^" + str_cont;
             string str_cont2 = pic_logo + "^" + pic1 + "^" + pic2 + "^" + pic3 + "^" + pic4;
 
-            string StrPost = mymkb.talratro_project_add(CStatic.uToken.ToString(), str_cont1, str_cont2);
+            string result = mymkb.talratro_project_add(CStatic.uToken.ToString(), str_cont1, str_cont2);
 
-            if (StrPost.Trim() == "1")
+            if (result.Trim() == "1")
             {
                 MessageBox.Show("添加成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -250,7 +249,7 @@ namespace CALLEZO.dir_TALRATRO
             }
             else
             {
-                MessageBox.Show(StrPost, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(result, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
 

@@ -196,13 +196,13 @@ namespace CALLEZO.dir_TALRATRO
         {
             if (MessageBox.Show("您确认要删除操作？", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
             {
-                string myPassword = Convert.ToString(btn_up.Tag);
-                if (myPassword.Length < 8)
+                string tag_pic = Convert.ToString(btn_up.Tag);
+                if (tag_pic.Length < 8)
                 {
                     MessageBox.Show("无图片！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
-                if (mymkb.DeleFile_mkbpro(CStatic.uToken.ToString(), myPassword) == "1")
+                if (mymkb.DeleFile_mkbpro(CStatic.uToken.ToString(), tag_pic) == "1")
                 {
                     btn_up.Tag = "";
                     img_show.Image = null;
@@ -316,8 +316,8 @@ namespace CALLEZO.dir_TALRATRO
             if (ui_istatus0.Checked)
             { istatus = 0; }
             string v = p_id.ToString() + "^" + istatus.ToString();
-            string a = mymkb.talratro_project_up(CStatic.uToken.ToString(), myc, myp, v);
-            if (a.Trim() == "1")
+            string result = mymkb.talratro_project_up(CStatic.uToken.ToString(), myc, myp, v);
+            if (result.Trim() == "1")
             {
                 MessageBox.Show("操作成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 DialogResult = DialogResult.OK;
@@ -325,7 +325,7 @@ namespace CALLEZO.dir_TALRATRO
             }
             else
             {
-                MessageBox.Show(a, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(result, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
     }

@@ -98,26 +98,26 @@ namespace CALLEZO.dir_TALRATRO
 		private void index_pageright_Click(object sender, EventArgs e)
 		{
 			this._getnum = 0;
-			int id = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
-			id++;
+			int pageint = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
+			pageint++;
 			try
 			{
-				this.index_page.SelectedValue = id.ToString();
+				this.index_page.SelectedValue = pageint.ToString();
 			}
 			catch
 			{
 			}
-			int iscc = 0;
+			int tempint = 0;
 			try
 			{
-				iscc = CStatic.GetInt(this.index_page.SelectedValue.ToString());
+				tempint = CStatic.GetInt(this.index_page.SelectedValue.ToString());
 			}
 			catch
 			{
 			}
-			if (iscc < 1)
+			if (tempint < 1)
 			{
-				this.index_page.SelectedValue = (id - 1).ToString();
+				this.index_page.SelectedValue = (pageint - 1).ToString();
 			}
 			this.getlist();
 		}
@@ -125,13 +125,13 @@ namespace CALLEZO.dir_TALRATRO
 		private void index_pageleft_Click(object sender, EventArgs e)
 		{
 			this._getnum = 0;
-			int id = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
-			id--;
-			if (id < 1)
+			int pageint = CStatic.GetInt(Convert.ToString(this.index_page.SelectedValue));
+			pageint--;
+			if (pageint < 1)
 			{
-				id = 1;
+				pageint = 1;
 			}
-			this.index_page.SelectedValue = id.ToString();
+			this.index_page.SelectedValue = pageint.ToString();
 			this.getlist();
 		}
 
@@ -139,32 +139,32 @@ namespace CALLEZO.dir_TALRATRO
 		{
 			string name = CStatic.GetStr(this.s_name.Text.ToString());
 			string act = CStatic.GetStr(this.s_act.Text.ToString());
-			int nad = 0;
-			DateTime t1 = this.s_addtime_s.Value;
-			DateTime t2 = this.s_addtime_e.Value;
-			int st = 100;
-			int ps = CStatic.GetInt(this.s_pagesize.Text.ToString());
+			int s_addtime_use = 0;
+			DateTime addtime_s = this.s_addtime_s.Value;
+			DateTime addtime_e = this.s_addtime_e.Value;
+			int s_over = 100;
+			int pagesize = CStatic.GetInt(this.s_pagesize.Text.ToString());
 			if (this.s_over0.Checked)
 			{
-				st = 0;
+				s_over = 0;
 			}
 			if (this.s_over1.Checked)
 			{
-				st = 1;
+				s_over = 1;
 			}
 			if (this.s_over2.Checked)
 			{
-				st = 2;
+				s_over = 2;
 			}
 			if (this.s_addtime.Checked)
 			{
-				nad = 1;
+				s_addtime_use = 1;
 			}
 			else
 			{
-				nad = 0;
+				s_addtime_use = 0;
 			}
-			string _whstr = ps.ToString() + "#" + st.ToString() + "#" + nad.ToString() + "#" + t1.ToString("yyyy-MM-dd") + "#" + t2.ToString("yyyy-MM-dd") + "#" + name + "#" + act;
+			string _whstr = pagesize.ToString() + "#" + s_over.ToString() + "#" + s_addtime_use.ToString() + "#" + addtime_s.ToString("yyyy-MM-dd") + "#" + addtime_e.ToString("yyyy-MM-dd") + "#" + name + "#" + act;
 			int ipage_id = 1;
 			try
 			{
@@ -177,61 +177,51 @@ namespace CALLEZO.dir_TALRATRO
 			{
 				ipage_id = 1;
 			}
-			string ss = "0";
+			string str_row = "0";
 			try
 			{
-				ss = this.mymkt.asomo_list(CStatic.uToken.ToString(), _whstr, ipage_id.ToString());
+				str_row = this.mymkt.asomo_list(CStatic.uToken.ToString(), _whstr, ipage_id.ToString());
 			}
 			catch
 			{
 			}
-			if (ss.Length > 10)
+			if (str_row.Length > 10)
 			{
-				string gets = "";
+				string str_list = "";
 				int pagecount = 1;
 				int iallcount = 1;
-				string[] getarr = ss.Split(new char[1]
-				{
-					'#'
-				});
+				string[] strary = str_row.Split('#');
 				try
 				{
-					gets = getarr[0];
+					str_list = strary[0];
 				}
 				catch
 				{
 				}
 				try
 				{
-					CStatic.GetInt(getarr[1]);
+					CStatic.GetInt(strary[1]);
 				}
 				catch
 				{
 				}
 				try
 				{
-					pagecount = CStatic.GetInt(getarr[2]);
+					pagecount = CStatic.GetInt(strary[2]);
 				}
 				catch
 				{
 				}
 				try
 				{
-					iallcount = CStatic.GetInt(getarr[3]);
+					iallcount = CStatic.GetInt(strary[3]);
 				}
 				catch
 				{
 				}
-				try
+				if (str_list.Length > 3)
 				{
-					string _allstatictext = getarr[4];
-				}
-				catch
-				{
-				}
-				if (gets.Length > 3)
-				{
-					DataTable gettab = JsonConvert.DeserializeObject<DataTable>(gets);
+					DataTable gettab = JsonConvert.DeserializeObject<DataTable>(str_list);
 					this.dataGridView1.Columns.Clear();
 					this.dataGridView1.DataSource = gettab;
 					this.dataGridView1.Columns["a"].HeaderText = "报名时间";
@@ -247,20 +237,20 @@ namespace CALLEZO.dir_TALRATRO
 						dt.Columns.Add("Title", typeof(string));
 						for (int i = 1; i <= pagecount; i++)
 						{
-							string itt = "第 " + i.ToString() + " 页";
-							dt.Rows.Add(i, itt);
+							string s_t = "第 " + i.ToString() + " 页";
+							dt.Rows.Add(i, s_t);
 						}
 						this.index_page.DataSource = dt;
 						this.index_page.DisplayMember = "title";
 						this.index_page.ValueMember = "id";
 						this.index_page.SelectedValue = "1";
 					}
-					DataGridViewButtonColumn LinkPowerColumn = new DataGridViewButtonColumn();
-					LinkPowerColumn.HeaderText = "详细";
-					LinkPowerColumn.Text = "查看";
-					LinkPowerColumn.Name = "btn_aa";
-					LinkPowerColumn.UseColumnTextForButtonValue = true;
-					this.dataGridView1.Columns.AddRange(LinkPowerColumn);
+					DataGridViewButtonColumn btn_aa = new DataGridViewButtonColumn();
+					btn_aa.HeaderText = "详细";
+					btn_aa.Text = "查看";
+					btn_aa.Name = "btn_aa";
+					btn_aa.UseColumnTextForButtonValue = true;
+					this.dataGridView1.Columns.AddRange(btn_aa);
 					this.dataGridView1.Columns["id"].Width = 60;
 					this.dataGridView1.Columns["a"].Width = 120;
 					this.dataGridView1.Columns["d"].Width = 100;
@@ -330,8 +320,8 @@ namespace CALLEZO.dir_TALRATRO
 					{
 						ostatus = 2;
 					}
-					Frm_asomo_up showdialog = new Frm_asomo_up(oid, ostatus, memo, shopname);
-					showdialog.Show();
+					Frm_asomo_up frm = new Frm_asomo_up(oid, ostatus, memo, shopname);
+					frm.Show();
 				}
 			}
 		}

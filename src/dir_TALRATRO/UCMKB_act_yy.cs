@@ -43,7 +43,7 @@ namespace CALLEZO.dir_TALRATRO
         }
         private void getlist()
         {
-            int s_mtype = 0;
+            int s_uid = 0;
             string s_name = CStatic.GetStr(this.s_name.Text.ToString());
             string s_tel = CStatic.GetStr(this.s_tel.Text.ToString());
             int s_addtime_use = 0;
@@ -52,21 +52,21 @@ namespace CALLEZO.dir_TALRATRO
             int s_tiptime_use = 0;
             DateTime s_tiptime_s = this.s_tiptimes.Value;
             DateTime s_tiptime_e = this.s_tiptimee.Value;
-            int s_ifover = 0;
-            int s_ifover_value = 100;
+            int s_memid = 0;
+            int s_over = 100;
             int s_pagesize_value = CStatic.GetInt(s_pagesize.Text.ToString());
             string s_act = CStatic.GetStr(this.s_act.Text.ToString());
             if (s_over0.Checked == true)
             {
-                s_ifover_value = 0;
+                s_over = 0;
             }
             if (s_over1.Checked == true)
             {
-                s_ifover_value = 1;
+                s_over = 1;
             }
             if (s_over_1.Checked == true)
             {
-                s_ifover_value = -1;
+                s_over = -1;
             }
             if (s_addtime.Checked == true)
             {
@@ -85,15 +85,15 @@ namespace CALLEZO.dir_TALRATRO
                 s_tiptime_use = 0;
             }
 
-            string str = s_mtype.ToString()
+            string str = s_uid.ToString()
                 + "#" + s_name + "#" + s_tel + "#" + s_act;
             str = str + "#" + s_addtime_use.ToString() + "#" + s_addtime_s.ToString("yyyy-MM-dd") + "#" + s_addtime_e.ToString("yyyy-MM-dd");
             str = str + "#" + s_tiptime_use.ToString() + "#" + s_tiptime_s.ToString("yyyy-MM-dd") + "#" + s_tiptime_e.ToString("yyyy-MM-dd");
-            str = str + "#" + s_ifover_value.ToString() + "#" + s_ifover.ToString() + "#" + s_pagesize_value.ToString();
-            int _ici_act = 0;
-            int _iif_use = 1;
+            str = str + "#" + s_over.ToString() + "#" + s_memid.ToString() + "#" + s_pagesize_value.ToString();
+            int s_qudao = 0;
+            int s_profirst = 1;
             int _ic_order = CStatic.GetInt(s_order.SelectedValue.ToString());
-            str = str + "#" + _ici_act.ToString() + "#" + _iif_use.ToString() + "#" + _ic_order.ToString();
+            str = str + "#" + s_qudao.ToString() + "#" + s_profirst.ToString() + "#" + _ic_order.ToString();
             int index_pagenum = 1;
             try { index_pagenum = CStatic.GetInt(index_page.SelectedValue.ToString()); }
             catch { }
@@ -113,25 +113,25 @@ namespace CALLEZO.dir_TALRATRO
         {
             if (--_ici_page == 0)
             {
-                string vdata_all = "0";
+                string str_row = "0";
                 try
                 {
-                    vdata_all = CStatic.GetStr(e.Result);
+                    str_row = CStatic.GetStr(e.Result);
                 }
                 catch
                 {
 
                 }
-                if (vdata_all.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string vdata = "";
-                    int vdata_pagenum = 1;
-                    int vdata_count = 1;
+                    string str_list = "";
+                    int ici_pagecount = 1;
+                    int ici_count = 1;
 
-                    string[] vdata_allstr = vdata_all.Split(new char[] { '#' });
+                    string[] strary = str_row.Split('#');
                     try
                     {
-                        vdata = vdata_allstr[0];
+                        str_list = strary[0];
                     }
                     catch
                     {
@@ -139,7 +139,7 @@ namespace CALLEZO.dir_TALRATRO
                     }
                     try
                     {
-                        int vdata_pagesize = CStatic.GetInt(vdata_allstr[1]);
+                        CStatic.GetInt(strary[1]);
                     }
                     catch
                     {
@@ -147,7 +147,7 @@ namespace CALLEZO.dir_TALRATRO
                     }
                     try
                     {
-                        vdata_pagenum = CStatic.GetInt(vdata_allstr[2]);
+                        ici_pagecount = CStatic.GetInt(strary[2]);
                     }
                     catch
                     {
@@ -155,26 +155,18 @@ namespace CALLEZO.dir_TALRATRO
                     }
                     try
                     {
-                        vdata_count = CStatic.GetInt(vdata_allstr[3]);
+                        ici_count = CStatic.GetInt(strary[3]);
                     }
                     catch
                     {
 
                     }
-                    try
-                    {
-                        object vdata_fromwhere = vdata_allstr[4];
-                    }
-                    catch
+                    if (str_list.Length > 3)
                     {
 
-                    }
-                    if (vdata.Length > 3)
-                    {
-
-                        DataTable tt = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(vdata) as DataTable;
+                        DataTable dt = JsonConvert.DeserializeObject<DataTable>(str_list);
                         dataGridView1.Columns.Clear();
-                        dataGridView1.DataSource = tt;
+                        dataGridView1.DataSource = dt;
 
                         dataGridView1.Columns["a"].HeaderText = "姓名";
                         dataGridView1.Columns["b"].HeaderText = "客户类型";
@@ -188,12 +180,12 @@ namespace CALLEZO.dir_TALRATRO
                         dataGridView1.Columns["mid"].Visible = false;
                         if (_getnum == 1)
                         {
-                            lbl_count.Text = "共查找到名单：" + vdata_count.ToString();
+                            lbl_count.Text = "共查找到名单：" + ici_count.ToString();
                             DataTable dt_page = new DataTable();
                             dt_page.Columns.Add("ID", typeof(System.Int32));
                             dt_page.Columns.Add("Title", typeof(System.String));
 
-                            for (int i = 1; i <= vdata_pagenum; i++)
+                            for (int i = 1; i <= ici_pagecount; i++)
                             {
                                 string _stemptitle = "第 " + i.ToString() + " 页";
                                 dt_page.Rows.Add(i, _stemptitle);

@@ -130,7 +130,7 @@ namespace CALLEZO.dir_TALRATRO
             }
         }
 
-        private void btn_as_omo_Click(object sender, EventArgs e)
+        private void btn_talratro_product_Click(object sender, EventArgs e)
         {
             setColor(11);
             {
@@ -195,7 +195,7 @@ namespace CALLEZO.dir_TALRATRO
             this.btn_talratro_product.TabIndex = 20;
             this.btn_talratro_product.Text = "特惠商品列表";
             this.btn_talratro_product.UseVisualStyleBackColor = false;
-            this.btn_talratro_product.Click += new System.EventHandler(this.btn_as_omo_Click);
+            this.btn_talratro_product.Click += new System.EventHandler(this.btn_talratro_product_Click);
             // 
             // panel1
             // 
