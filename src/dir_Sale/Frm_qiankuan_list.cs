@@ -27,8 +27,8 @@ namespace CALLEZO.dir_Sale
 
         private void Frm_qiankuan_list_Load(object sender, EventArgs e)
         {
-            int _value = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
-            this.Width = _value - 85;
+            int iWidth = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
+            this.Width = iWidth - 85;
             this.Height = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height - 220;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.WindowState = FormWindowState.Normal;
@@ -169,8 +169,8 @@ namespace CALLEZO.dir_Sale
                 if (_ls.Length > 10)
                 {
                     string _list = "";
-                    int _i_page = 1;
-                    int _i_count = 0;
+                    int _i_pagecount = 1;
+                    int _i_pagesize = 0;
                     string _s_count = "";
 
 
@@ -184,13 +184,13 @@ namespace CALLEZO.dir_Sale
                     { }
                     try
                     {
-                        _i_count = CStatic.GetInt(_ss[1]);
+                        _i_pagesize = CStatic.GetInt(_ss[1]);
                     }
                     catch
                     { }
                     try
                     {
-                        _i_page = CStatic.GetInt(_ss[2]);
+                        _i_pagecount = CStatic.GetInt(_ss[2]);
                     }
                     catch
                     { }
@@ -243,7 +243,7 @@ namespace CALLEZO.dir_Sale
                             DataTable ptable = new DataTable();   // 创建数据表
                             ptable.Columns.Add("ID", typeof(int));
                             ptable.Columns.Add("Title", typeof(string));
-                            for (int i = 1; i <= _i_page; i++)
+                            for (int i = 1; i <= _i_pagecount; i++)
                             {
                                 string _t = "第 " + i.ToString() + " 页";
                                 ptable.Rows.Add(i, _t);

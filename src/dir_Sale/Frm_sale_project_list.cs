@@ -112,8 +112,8 @@ namespace CALLEZO.dir_Sale
             }
             catch { }
             string s_worker = CStatic.GetStr(this.s_worker.Text.ToString());
-            string pb111 = i_s_class.ToString() + "#" + s_s_prokey + "#" + s_s_memkey + "#" + s_ds + "#" + s_de + "#" + i_memid.ToString() + "#" + s_cardid + "#" + s_tel + "#" + i_payclass.ToString() + "#" + i_cclass.ToString() + "#" + s_worker;
-            pb111 = DES.EncryptDES(pb111, "CHANGEME");
+            string pp = i_s_class.ToString() + "#" + s_s_prokey + "#" + s_s_memkey + "#" + s_ds + "#" + s_de + "#" + i_memid.ToString() + "#" + s_cardid + "#" + s_tel + "#" + i_payclass.ToString() + "#" + i_cclass.ToString() + "#" + s_worker;
+            pp = DES.EncryptDES(pp, "CHANGEME");
             int iCPage = 1;
             try
             {
@@ -127,35 +127,34 @@ namespace CALLEZO.dir_Sale
             _icib = 0;
             myproj.get_project_salelistCompleted -= new get_project_salelistCompletedEventHandler(myproj_get_project_salelistCompleted);
             myproj.get_project_salelistCompleted += new get_project_salelistCompletedEventHandler(myproj_get_project_salelistCompleted);
-            myproj.get_project_salelistAsync(CStatic.uToken.ToString(), pb111, iCPage.ToString());
+            myproj.get_project_salelistAsync(CStatic.uToken.ToString(), pp, iCPage.ToString());
         }
         void myproj_get_project_salelistCompleted(object sender, get_project_salelistCompletedEventArgs e)
         {
             if (_icib == 0)
             {
                 _icib = 1;
-                string backStr01 = "0";//操作失败  
+                string str_row = "0";//操作失败  
                 try
                 {
-                    backStr01 = CStatic.GetStr(e.Result);
+                    str_row = CStatic.GetStr(e.Result);
                 }
                 catch { }
                 lbl_count.Text = "共查找到记录：0";
-                if (backStr01.Length > 10)
+                if (str_row.Length > 10)
                 {
                     string json = "";
-                    int ipage = 1;
+                    int ipagecount = 1;
                     string ex_count = "";
-                    string[] txt = backStr01.Split('#');
-                    try { json = txt[0]; } catch { }
-                    try { CStatic.GetInt(txt[1]); } catch { }
-                    try { ipage = CStatic.GetInt(txt[2]); } catch { }
-                    try { CStatic.GetInt(txt[3]); } catch { }
-                    try { ex_count = txt[4]; } catch { }
+                    string[] strary = str_row.Split('#');
+                    try { json = strary[0]; } catch { }
+                    try { CStatic.GetInt(strary[1]); } catch { }
+                    try { ipagecount = CStatic.GetInt(strary[2]); } catch { }
+                    try { CStatic.GetInt(strary[3]); } catch { }
+                    try { ex_count = strary[4]; } catch { }
                     if (json.Length > 3)
                     {
-                        DataTable listData = null;//返回table
-                        listData = JsonConvert.DeserializeObject<DataTable>(json);
+                        DataTable listData = JsonConvert.DeserializeObject<DataTable>(json);//返回table
                         dataGridView1.Columns.Clear();
                         dataGridView1.DataSource = listData;
                         try
@@ -200,10 +199,10 @@ namespace CALLEZO.dir_Sale
                             DataTable dt = new DataTable();
                             dt.Columns.Add("ID", typeof(int));
                             dt.Columns.Add("Title", typeof(string));
-                            for (int i = 1; i <= ipage; i++)
+                            for (int i = 1; i <= ipagecount; i++)
                             {
-                                string ss = "第 " + i.ToString() + " 页";
-                                dt.Rows.Add(new object[] { i, ss });
+                                string s_t = "第 " + i.ToString() + " 页";
+                                dt.Rows.Add(new object[] { i, s_t });
                             }
                             index_page.DataSource = dt;
                             index_page.DisplayMember = "title";
@@ -318,7 +317,7 @@ namespace CALLEZO.dir_Sale
 
         private void s_payclass_1_CheckedChanged(object sender, EventArgs e)
         {
-            _get_payclass(); ;
+            _get_payclass();
         }
 
         private void s_payclass_2_CheckedChanged(object sender, EventArgs e)

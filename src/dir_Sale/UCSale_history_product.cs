@@ -34,7 +34,7 @@ namespace CALLEZO.dir_Sale
         private Label label1;
         private KryptonButton btn_select;
         private KryptonDataGridView dataGridView1;
-        private ws_product.ws_prod myproj = new ws_product.ws_prod();
+        private ws_product.ws_prod myprod = new ws_product.ws_prod();
         private d_code.CGlobal mycg = new d_code.CGlobal();
         private int _getnum = 1;
         public UCSale_history_product()
@@ -63,19 +63,19 @@ namespace CALLEZO.dir_Sale
         }
         private void getlist()
         {
-            int p0 = 0;
+            int iclass = 0;
             try
             {
-                p0 = d_code.CStatic.GetInt(s_Class.SelectedValue.ToString());
+                iclass = d_code.CStatic.GetInt(s_Class.SelectedValue.ToString());
             }
             catch { }
-            string p1 = d_code.CStatic.GetStr(s_memkey.Text.ToString());
-            string p2 = d_code.CStatic.GetStr(s_prokey.Text.ToString());
-            string p3 = s_ds.Value.ToString("yyyy-MM-dd HH:mm:ss");
-            string p4 = s_de.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            string memkey = d_code.CStatic.GetStr(s_memkey.Text.ToString());
+            string prokey = d_code.CStatic.GetStr(s_prokey.Text.ToString());
+            string ds = s_ds.Value.ToString("yyyy-MM-dd HH:mm:ss");
+            string de = s_de.Value.ToString("yyyy-MM-dd HH:mm:ss");
             int p8 = 0;
-            string p7 = d_code.CStatic.GetStr(s_worker.Text.ToString());
-            string p5 = d_code.DES.EncryptDES(p0.ToString() + "#" + p2 + "#" + p1 + "#" + p3 + "#" + p4 + "#" + p8.ToString() + "#" + p7, "CHANGEME");
+            string worker = d_code.CStatic.GetStr(s_worker.Text.ToString());
+            string pp = d_code.DES.EncryptDES(iclass.ToString() + "#" + prokey + "#" + memkey + "#" + ds + "#" + de + "#" + p8.ToString() + "#" + worker, "CHANGEME");
             int pagenum = 1;
             try
             {
@@ -84,48 +84,47 @@ namespace CALLEZO.dir_Sale
             catch { }
             if (pagenum == 0) { pagenum = 1; }
             _icib = 0;
-            myproj.get_product_salelistCompleted -= new ws_product.get_product_salelistCompletedEventHandler(myproj_get_product_salelistCompleted);
-            myproj.get_product_salelistCompleted += new ws_product.get_product_salelistCompletedEventHandler(myproj_get_product_salelistCompleted);
-            myproj.get_product_salelistAsync(d_code.CStatic.uToken.ToString(), p5, pagenum.ToString());
+            myprod.get_product_salelistCompleted -= new ws_product.get_product_salelistCompletedEventHandler(myprod_get_product_salelistCompleted);
+            myprod.get_product_salelistCompleted += new ws_product.get_product_salelistCompletedEventHandler(myprod_get_product_salelistCompleted);
+            myprod.get_product_salelistAsync(d_code.CStatic.uToken.ToString(), pp, pagenum.ToString());
         }
-        private void myproj_get_product_salelistCompleted(object sender, ws_product.get_product_salelistCompletedEventArgs e)
+        private void myprod_get_product_salelistCompleted(object sender, ws_product.get_product_salelistCompletedEventArgs e)
         {
             if (_icib == 0)
             {
                 _icib = 1;
-                string str = "0";
-                try { str = d_code.CStatic.GetStr(e.Result); }
+                string str_row = "0";
+                try { str_row = d_code.CStatic.GetStr(e.Result); }
                 catch { }
-                if (str.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string trestr = ""; int pagenum = 1; string recordcount = "";
-                    string[] str2 = str.Split('#');
-                    try { trestr = str2[0]; }
+                    string str_list = ""; int ici_pagecount = 1; string recordcount = "";
+                    string[] strary = str_row.Split('#');
+                    try { str_list = strary[0]; }
                     catch { }
                     try
                     {
-                        int tcount = d_code.CStatic.GetInt(str2[1]);
+                        d_code.CStatic.GetInt(strary[1]);
                     }
                     catch { }
                     try
                     {
-                        pagenum = d_code.CStatic.GetInt(str2[2]);
+                        ici_pagecount = d_code.CStatic.GetInt(strary[2]);
                     }
                     catch { }
                     try
                     {
-                        int pagecount = d_code.CStatic.GetInt(str2[3]);
+                        d_code.CStatic.GetInt(strary[3]);
                     }
                     catch { }
                     try
                     {
-                        recordcount = str2[4];
+                        recordcount = strary[4];
                     }
                     catch { }
-                    if (trestr.Length > 3)
+                    if (str_list.Length > 3)
                     {
-                        DataTable tb = new DataTable();
-                        tb = JsonConvert.DeserializeObject<DataTable>(trestr);
+                        DataTable tb = JsonConvert.DeserializeObject<DataTable>(str_list);
                         dataGridView1.Columns.Clear();
                         dataGridView1.DataSource = tb;
                         try
@@ -163,10 +162,10 @@ namespace CALLEZO.dir_Sale
                             DataTable dt = new DataTable();
                             dt.Columns.Add("ID", typeof(int));
                             dt.Columns.Add("Title", typeof(string));
-                            for (int i = 1; i <= pagenum; i++)
+                            for (int i = 1; i <= ici_pagecount; i++)
                             {
-                                string mycs = "第 " + i.ToString() + " 页";
-                                dt.Rows.Add(i, mycs);
+                                string s_t = "第 " + i.ToString() + " 页";
+                                dt.Rows.Add(i, s_t);
                             }
                             index_page.DataSource = dt;
                             index_page.DisplayMember = "title";
@@ -252,13 +251,13 @@ namespace CALLEZO.dir_Sale
                 dataGridView1.CurrentRow.Selected = true;
                 if (dataGridView1.Columns[e.ColumnIndex].Name == "btn_cc")
                 {
-                    int _letterid = 0;
+                    int _id = 0;
                     try
                     {
-                        _letterid = d_code.CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
+                        _id = d_code.CStatic.GetInt(dataGridView1.CurrentRow.Cells["ID"].Value.ToString());
                     }
                     catch { }
-                    Frm_sale_product_up myfrm = new Frm_sale_product_up(_letterid);
+                    Frm_sale_product_up myfrm = new Frm_sale_product_up(_id);
                     if (myfrm.ShowDialog() == DialogResult.OK)
                     {
                         getlist();

@@ -142,7 +142,7 @@ namespace CALLEZO.dir_Sale
                 { 
                     string json="";
                     int page_count=1;                   
-                    string page_str="";
+                    string str_wel="";
 
                     string[] sArray = show_str.Split('#');
                     try
@@ -175,7 +175,7 @@ namespace CALLEZO.dir_Sale
                     }
                     try
                     {
-                        page_str = sArray[4];
+                        str_wel = sArray[4];
                     }
                     catch
                     {
@@ -234,15 +234,15 @@ namespace CALLEZO.dir_Sale
 
                         if (_getnum == 1)
                         {
-                            lbl_count.Text = page_str;
+                            lbl_count.Text = str_wel;
 
                             DataTable mytable = new DataTable();
                             mytable.Columns.Add("ID", typeof(Int32));
                             mytable.Columns.Add("Title", typeof(String));
                             for (int i = 1; i <= page_count; i++)
                             {
-                                string page_sss = "第 " + i.ToString() + " 页";
-                                mytable.Rows.Add(i, page_sss);
+                                string s_t = "第 " + i.ToString() + " 页";
+                                mytable.Rows.Add(i, s_t);
                             }
                             index_page.DataSource = mytable;
                             index_page.DisplayMember = "title";
