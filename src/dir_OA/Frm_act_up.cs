@@ -77,29 +77,29 @@ namespace CALLEZO.dir_OA
 
         private void kryptonButton2_Click(object sender, EventArgs e)
         {
-            int m1 = 0, m2 = 0;
-            try { m1 = CStatic.GetInt(ui_Class.SelectedValue.ToString()); }
+            int iclass = 0, ihyclass = 0;
+            try { iclass = CStatic.GetInt(ui_Class.SelectedValue.ToString()); }
             catch { }
-            try { m2 = CStatic.GetInt(ui_hyclass.SelectedValue.ToString()); }
+            try { ihyclass = CStatic.GetInt(ui_hyclass.SelectedValue.ToString()); }
             catch { }
-            string m3 = CStatic.GetStr(ui_title.Text.ToString());
-            string m6 = CStatic.GetStr(ui_cont.Text.ToString());
-            if (m3.Length < 1)
+            string title = CStatic.GetStr(ui_title.Text.ToString());
+            string cont = CStatic.GetStr(ui_cont.Text.ToString());
+            if (title.Length < 1)
             {
                 MessageBox.Show("请填写活动标题", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ui_title.Focus();
                 return;
             }
-            if (m6.Length < 1)
+            if (cont.Length < 1)
             {
                 MessageBox.Show("请填写活动内容", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ui_cont.Focus();
                 return;
             }
-            int m8 = ui_wechat.Checked ? 1 : 0;
+            int iwechat = ui_wechat.Checked ? 1 : 0;
             string jsonstr = ui_imges.Tag + "^" + ui_imge_mp1.Tag + "^" + ui_imge_mp2.Tag + "^" + ui_imge_mp3.Tag;
-            string msg = m1.ToString() + "^" + m2.ToString() + "^" + m8.ToString() + "^0^" + ui_sdate.Value.ToString("yyyy-MM-dd HH:mm:ss")
-                + "^" + ui_edate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "^" + m3 + "^" + m6;
+            string msg = iclass.ToString() + "^" + ihyclass.ToString() + "^" + iwechat.ToString() + "^0^" + ui_sdate.Value.ToString("yyyy-MM-dd HH:mm:ss")
+                + "^" + ui_edate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "^" + title + "^" + cont;
             string result = myoa.re_act_up(CStatic.uToken.ToString(), _iID.ToString(), msg, jsonstr);
             if (result == "1")
             {

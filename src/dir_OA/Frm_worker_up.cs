@@ -130,21 +130,21 @@ namespace CALLEZO.dir_OA
 
         private void Frm_worker_up_Load(object sender, EventArgs e)
         {
-            string s = "-1";
+            string sdepart = "-1";
             string sql = "select sDepart from tb_branch where id=" + CStatic.uBranch.ToString();
-            string[] arra = mycg.GetDataReader(sql).Split(new char[] { '#' });
+            string[] strary = mycg.GetDataReader(sql).Split('#');
             try
             {
-                s = arra[1];
+                sdepart = strary[1];
             }
             catch
             {
             }
-            if (!Regex.IsMatch(s, @"^\s*-?\d+(\s*,\s*-?\d+)*\s*$"))
+            if (!Regex.IsMatch(sdepart, @"^\s*-?\d+(\s*,\s*-?\d+)*\s*$"))
             {
-                s = "-1";
+                sdepart = "-1";
             }
-            string sql2 = "select id,title from tb_Department  where id in(" + s + ") order by title";
+            string sql2 = "select id,title from tb_Department  where id in(" + sdepart + ") order by title";
             DataTable dt = mycg.GetTable(sql2);
             this.ui_post.DataSource = dt;
             this.ui_post.DisplayMember = "title";
@@ -157,7 +157,7 @@ namespace CALLEZO.dir_OA
             catch
             {
             }
-            string[] list = allList.Split(new char[] { '#' });
+            string[] list = allList.Split('#');
             try
             {
                 this.ui_title.Text = CStatic.GetStr(list[1]);
@@ -271,10 +271,10 @@ namespace CALLEZO.dir_OA
 
         private void kryptonButton1_Click(object sender, EventArgs e)
         {
-            string s = CStatic.GetStr(this.ui_pwd.Text.ToString());
-            string u = CStatic.GetStr(this.ui_username.Text.ToString());
-            string c = CStatic.GetStr(this.ui_workcard.Text.ToString());
-            if (c.Length < 1)
+            string pwd = CStatic.GetStr(this.ui_pwd.Text.ToString());
+            string username = CStatic.GetStr(this.ui_username.Text.ToString());
+            string workcard = CStatic.GetStr(this.ui_workcard.Text.ToString());
+            if (workcard.Length < 1)
             {
                 MessageBox.Show("请添加工号", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.ui_workcard.Focus();
@@ -574,7 +574,7 @@ namespace CALLEZO.dir_OA
                 }
                 sbqx.Append("-8");
                 int iactive = 0;
-                string allList = iworking.ToString() + "#" + s + "#" + u + "#" + c + "#" + ipwd.ToString() + "#" + iusername.ToString() + "#" + ibirth.ToString() + "#" + dbirth.ToString("yyyy-MM-dd") + "#" + ipost.ToString() + "#" + itm.ToString() + "#" + isex.ToString() + "#" + tel + "#" + cont + "#" + this._iid.ToString() + "#" + sbqx.ToString() + "#" + iactive.ToString();
+                string allList = iworking.ToString() + "#" + pwd + "#" + username + "#" + workcard + "#" + ipwd.ToString() + "#" + iusername.ToString() + "#" + ibirth.ToString() + "#" + dbirth.ToString("yyyy-MM-dd") + "#" + ipost.ToString() + "#" + itm.ToString() + "#" + isex.ToString() + "#" + tel + "#" + cont + "#" + this._iid.ToString() + "#" + sbqx.ToString() + "#" + iactive.ToString();
                 if (this.myoa.re_workerup(CStatic.uToken.ToString(), DES.EncryptDES(allList, "KEY_HERE")) == "1")
                 {
                     c_getdefault.get_worker();

@@ -56,7 +56,6 @@ namespace CALLEZO.dir_OA
         {
             try
             {
-                StringBuilder sbColMc = new StringBuilder();
                 OpenFileDialog aa = new OpenFileDialog();
                 if (aa.ShowDialog()==DialogResult.OK)
                 {
@@ -111,11 +110,11 @@ namespace CALLEZO.dir_OA
         }
         private void btn_add_Click(object sender, EventArgs e)
         {
-            int m1 = 0;
-            int m2 = 0;
+            int iclass = 0;
+            int ihyclass = 0;
             try
             {
-                m1 = d_code.CStatic.GetInt(ui_Class.SelectedValue.ToString());
+                iclass = d_code.CStatic.GetInt(ui_Class.SelectedValue.ToString());
             }
             catch
             {
@@ -123,47 +122,47 @@ namespace CALLEZO.dir_OA
             }
             try
             {
-                m2 = d_code.CStatic.GetInt(ui_hyclass.SelectedValue.ToString());
+                ihyclass = d_code.CStatic.GetInt(ui_hyclass.SelectedValue.ToString());
             }
             catch
             {
 
             }
-            string m3 = d_code.CStatic.GetStr(ui_title.Text.ToString());
-            DateTime m4 = ui_sdate.Value;
-            DateTime m5 = ui_edate.Value;
-            string m6 = d_code.CStatic.GetStr(ui_cont.Text.ToString());
-            if (m3.Length < 1)
+            string title = d_code.CStatic.GetStr(ui_title.Text.ToString());
+            DateTime sdate = ui_sdate.Value;
+            DateTime edate = ui_edate.Value;
+            string cont = d_code.CStatic.GetStr(ui_cont.Text.ToString());
+            if (title.Length < 1)
             {
                 MessageBox.Show("请填写公告标题", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ui_title.Focus();
                 return;
             }
-            if (m6.Length < 1)
+            if (cont.Length < 1)
             {
                 MessageBox.Show("请填写公告内容", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ui_cont.Focus();
                 return;
             }
-            string m7 = "";//首图片路径
+            string pic = "";//首图片路径
             try
             {
-                m7 = d_code.CStatic.GetStr(btn_pic.Tag.ToString());
+                pic = d_code.CStatic.GetStr(btn_pic.Tag.ToString());
             }
             catch
             {
                 
             }
-            int m8 = 0;
+            int iwechat = 0;
             if (ui_wechat.Checked)//会员版本显示
             {
-                m8 = 1;
+                iwechat = 1;
             }
             else
             {
-                m8 = 0;
+                iwechat = 0;
             }
-            int m9 = 0;//状态 暂时不用 现在默认0
+            int istatus = 0;//状态 暂时不用 现在默认0
             string jsonstr = "";
             string pic1 = "", pic2 = "", pic3 = "";
             try
@@ -190,9 +189,9 @@ namespace CALLEZO.dir_OA
             {
 
             }
-            jsonstr = m7 + "^" + pic1 + "^" + pic2 +"^" + pic3;
-            string msg = m1.ToString() + "^" + m2.ToString() + "^" + m8.ToString() + "^" + m9.ToString() +
-                         "^" + m4.ToString("yyyy-MM-dd HH:mm:ss") + "^" +m5.ToString("yyyy-MM-dd HH:mm:ss") + "^" + m3 + "^" + m6;
+            jsonstr = pic + "^" + pic1 + "^" + pic2 +"^" + pic3;
+            string msg = iclass.ToString() + "^" + ihyclass.ToString() + "^" + iwechat.ToString() + "^" + istatus.ToString() +
+                         "^" + sdate.ToString("yyyy-MM-dd HH:mm:ss") + "^" +edate.ToString("yyyy-MM-dd HH:mm:ss") + "^" + title + "^" + cont;
             string result = myoa.re_act_add(d_code.CStatic.uToken.ToString(), msg, jsonstr);
             if (result == "1")
             {
@@ -233,7 +232,6 @@ namespace CALLEZO.dir_OA
         {
             try
             {
-                StringBuilder sbColMc = new StringBuilder();
                 OpenFileDialog aa = new OpenFileDialog();
                 if (aa.ShowDialog() == DialogResult.OK)
                 {
@@ -270,7 +268,6 @@ namespace CALLEZO.dir_OA
         {
             try
             {
-                StringBuilder sbColMc = new StringBuilder();
                 OpenFileDialog aa = new OpenFileDialog();
                 if (aa.ShowDialog() == DialogResult.OK)
                 {
@@ -307,7 +304,6 @@ namespace CALLEZO.dir_OA
         {
             try
             {
-                StringBuilder sbColMc = new StringBuilder();
                 OpenFileDialog aa = new OpenFileDialog();
                 if (aa.ShowDialog() == DialogResult.OK)
                 {

@@ -61,7 +61,7 @@ namespace CALLEZO.dir_OA
             if (s_iyouxiao0.Checked) { _iyouxiao = 0; }
             if (s_iyouxiao1.Checked) { _iyouxiao = 1; }
 
-            string _recommend = DES.EncryptDES(_t_Class.ToString() + "#" + _title + "#" + _iyouxiao.ToString(), "CHANGEME");
+            string _coustr = DES.EncryptDES(_t_Class.ToString() + "#" + _title + "#" + _iyouxiao.ToString(), "CHANGEME");
 
             int _pageid = 1;
             try
@@ -72,42 +72,42 @@ namespace CALLEZO.dir_OA
             if (_pageid == 0) { _pageid = 1; }
 
             _icib = 0;
-            myset.get_act_listCompleted -= new CALLEZO.ws_oa.get_act_listCompletedEventHandler(myset_get_notice_listCompleted);
-            myset.get_act_listCompleted += new CALLEZO.ws_oa.get_act_listCompletedEventHandler(myset_get_notice_listCompleted);
-            myset.get_act_listAsync(CStatic.uToken.ToString(), _recommend, _pageid.ToString());
+            myset.get_act_listCompleted -= new CALLEZO.ws_oa.get_act_listCompletedEventHandler(myset_get_act_listCompleted);
+            myset.get_act_listCompleted += new CALLEZO.ws_oa.get_act_listCompletedEventHandler(myset_get_act_listCompleted);
+            myset.get_act_listAsync(CStatic.uToken.ToString(), _coustr, _pageid.ToString());
         }
-        private void myset_get_notice_listCompleted(object sender, CALLEZO.ws_oa.get_act_listCompletedEventArgs e)
+        private void myset_get_act_listCompleted(object sender, CALLEZO.ws_oa.get_act_listCompletedEventArgs e)
         {
             if (_icib == 0)
             {
                 _icib = 1;
-                string _res = "0";
+                string str_row = "0";
 
-                try { _res = CStatic.GetStr(e.Result); }
+                try { str_row = CStatic.GetStr(e.Result); }
                 catch { }
 
-                if (_res.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string _jsonresult = "";
-                    int _icount = 1;
-                    int _pag = 1;
-                    string _uRole = "";
+                    string str_list = "";
+                    int ici_count = 1;
+                    int ici_pagecount = 1;
+                    string str_wel = "";
 
-                    string[] _json = _res.Split('#');
-                    try { _jsonresult = _json[0]; }
+                    string[] strary = str_row.Split('#');
+                    try { str_list = strary[0]; }
                     catch { }
-                    try { CStatic.GetInt(_json[1]); }
+                    try { CStatic.GetInt(strary[1]); }
                     catch { }
-                    try { _pag = CStatic.GetInt(_json[2]); }
+                    try { ici_pagecount = CStatic.GetInt(strary[2]); }
                     catch { }
-                    try { _icount = CStatic.GetInt(_json[3]); }
+                    try { ici_count = CStatic.GetInt(strary[3]); }
                     catch { }
-                    try { _uRole = _json[4]; }
+                    try { str_wel = strary[4]; }
                     catch { }
 
-                    if (_jsonresult.Length > 3)
+                    if (str_list.Length > 3)
                     {
-                        DataTable dt = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(_jsonresult);
+                        DataTable dt = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(str_list);
                         dataGridView1.Columns.Clear();
                         dataGridView1.DataSource = dt;
 
@@ -122,14 +122,14 @@ namespace CALLEZO.dir_OA
 
                         if (_getnum == 1)
                         {
-                            lbl_count.Text = "共查找到记录：" + _icount.ToString();
+                            lbl_count.Text = "共查找到记录：" + ici_count.ToString();
                             DataTable cb = new DataTable();
                             cb.Columns.Add("ID", Type.GetType("System.Int32"));
                             cb.Columns.Add("Title", Type.GetType("System.String"));
-                            for (int n = 1; n <= _pag; n++)
+                            for (int n = 1; n <= ici_pagecount; n++)
                             {
-                                string _pp = "第 " + n.ToString() + " 页";
-                                cb.Rows.Add(n, _pp);
+                                string s_t = "第 " + n.ToString() + " 页";
+                                cb.Rows.Add(n, s_t);
                             }
                             index_page.DataSource = cb;
                             index_page.DisplayMember = "title";

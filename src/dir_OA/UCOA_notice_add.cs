@@ -24,28 +24,28 @@ namespace CALLEZO.dir_OA
 
         private void btn_add_Click(object sender, EventArgs e)
         {
-            int m1 = 0;
+            int iclass = 0;
             try
             {
-                m1 = CStatic.GetInt(ui_Class.SelectedValue.ToString());
+                iclass = CStatic.GetInt(ui_Class.SelectedValue.ToString());
             }
             catch { }
-            string m2 = CStatic.GetStr(ui_title.Text.ToString());
-            string m3 = CStatic.GetStr(ui_cont.Text.ToString());
-            if (m2.Length < 1)
+            string title = CStatic.GetStr(ui_title.Text.ToString());
+            string cont = CStatic.GetStr(ui_cont.Text.ToString());
+            if (title.Length < 1)
             {
                 MessageBox.Show("请填写公告标题", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ui_title.Focus();
                 return;
             }
-            if (m3.Length < 1)
+            if (cont.Length < 1)
             {
                 MessageBox.Show("请填写公告内容", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 ui_cont.Focus();
                 return;
             }
-            int m4 = ui_iapp.Checked ? 1 : 0;//显示到移动端
-            string msg = m1.ToString() + "^" + m2 + "^" + m3 + "^" + m4.ToString();
+            int iapp = ui_iapp.Checked ? 1 : 0;//显示到移动端
+            string msg = iclass.ToString() + "^" + title + "^" + cont + "^" + iapp.ToString();
             string result = myoa.re_notice_add(CStatic.uToken.ToString(), msg);
             if (result == "1")
             {

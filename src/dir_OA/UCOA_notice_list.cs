@@ -40,10 +40,10 @@ namespace CALLEZO.dir_OA
 
         void getlist()
         {
-            int _id = 0;
+            int _iclass = 0;
             try
             {
-                _id = CStatic.GetInt(t_Class.SelectedValue.ToString());
+                _iclass = CStatic.GetInt(t_Class.SelectedValue.ToString());
             }
             catch { }
             string _title = CStatic.GetStr(s_title.Text.ToString());
@@ -52,7 +52,7 @@ namespace CALLEZO.dir_OA
             {
                 _tuiwang = 1;
             }
-             string _coustr = DES.EncryptDES(CStatic.uBranch.ToString() + "#" + _id.ToString()+"#"+_title+"#"+_tuiwang.ToString(), "DES_KEY_PLACEHOLDER");
+             string _coustr = DES.EncryptDES(CStatic.uBranch.ToString() + "#" + _iclass.ToString()+"#"+_title+"#"+_tuiwang.ToString(), "DES_KEY_PLACEHOLDER");
             int _btnum = 1;
             try
             {
@@ -76,55 +76,48 @@ namespace CALLEZO.dir_OA
         {
             if (--_icib == 0)
             {
-                string _type = "0";
+                string str_row = "0";
                 try
                 {
-                    _type = CStatic.GetStr(e.Result);
+                    str_row = CStatic.GetStr(e.Result);
                 }
                 catch { }
-                if (_type.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string _temstr = "";
-                    int _count = 1;
-                    int _countall = 1;
-                    string[] _str = _type.Split('#');
+                    string str_list = "";
+                    int ici_pagecount = 1;
+                    int ici_count = 1;
+                    string[] strary = str_row.Split('#');
                     try
                     {
-                        _temstr = _str[0];
+                        str_list = strary[0];
                     }
                     catch
                     {
                     }
                     try
                     {
-                        int _bran = CStatic.GetInt(_str[1]);
+                        CStatic.GetInt(strary[1]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        _count = CStatic.GetInt(_str[2]);
+                        ici_pagecount = CStatic.GetInt(strary[2]);
                     }
                     catch { }
                     try
                     {
-                        _countall = CStatic.GetInt(_str[3]);
+                        ici_count = CStatic.GetInt(strary[3]);
                     }
                     catch { }
-                    try
-                    {
-                        string _message = _str[4];
-                    }
-                    catch
-                    {
-                    }
 
 
-                    if (_temstr.Length > 3)
+                    if (str_list.Length > 3)
                     {
 
-                        DataTable dt = (DataTable)JsonConvert.DeserializeObject(_temstr, (typeof(DataTable)));
+                        DataTable dt = (DataTable)JsonConvert.DeserializeObject(str_list, (typeof(DataTable)));
 
                         this.dataGridView1.Columns.Clear();
 
@@ -136,15 +129,15 @@ namespace CALLEZO.dir_OA
                         //分页
                         if (_getnum == 1)
                         {
-                            this.lbl_count.Text = "共查到到记录：" + _countall.ToString();
+                            this.lbl_count.Text = "共查到到记录：" + ici_count.ToString();
                             DataTable dt_index = new DataTable();
                             dt_index.Columns.Add("ID", typeof(int));
                             dt_index.Columns.Add("Title", typeof(string));
                             //查询分页数
-                            for (int i = 1; i <= _count;i++ )
+                            for (int i = 1; i <= ici_pagecount;i++ )
                             {
-                                string _str1 = "第 " + i.ToString() + " 页";
-                                dt_index.Rows.Add(new Object[] { i,_str1});
+                                string s_t = "第 " + i.ToString() + " 页";
+                                dt_index.Rows.Add(new Object[] { i,s_t});
                             }
                             
                             index_page.DataSource = dt_index;

@@ -27,16 +27,16 @@ namespace CALLEZO.dir_OA
             //默认全部选中
             CStatic.checkAllState(true, this.ui_memlist);
             string _r1 = "select sDepart from tb_branch where id="+CStatic.uBranch.ToString();
-            string _cOUT = "-1";
+            string _sdepart = "-1";
             string[] _str = mycg.GetDataReader(_r1).Split('#');
             try{
-                _cOUT=_str[1];
+                _sdepart=_str[1];
             }
             catch{}
-            if(_cOUT.Length==0){_cOUT="-1";}
+            if(_sdepart.Length==0){_sdepart="-1";}
             for (int i = 0; i < this.ui_memlist.Items.Count; i++)
             {
-                if (CStatic._GetUQx(_cOUT, CStatic.GetInt(dt_gw.Rows[i]["id"].ToString())))
+                if (CStatic._GetUQx(_sdepart, CStatic.GetInt(dt_gw.Rows[i]["id"].ToString())))
                 {
                     this.ui_memlist.SetItemChecked(i, true);
                 }
@@ -57,8 +57,8 @@ namespace CALLEZO.dir_OA
                     _g = _g + "," + dt_gw.Rows[i]["id"].ToString();
                 }
             }
-            string _GPTR = DES.EncryptDES(_g, "DES_KEY_PLACEHOLDER");
-            string _out = myoa.re_depart_up(CStatic.uToken.ToString(), _GPTR);
+            string _g_des = DES.EncryptDES(_g, "DES_KEY_PLACEHOLDER");
+            string _out = myoa.re_depart_up(CStatic.uToken.ToString(), _g_des);
             if (_out == "1")
             {
                 MessageBox.Show("添加成功", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -18,40 +18,40 @@ namespace CALLEZO.dir_OA
         private void UCOA_worker_add_Load(object sender, EventArgs e)
         {
             //本店岗位
-            string s = "-1";
+            string sdepart = "-1";
             try
             {
-                s = mycg.GetDataReader("select sDepart from tb_branch where id=" + CStatic.uBranch.ToString()).Split('#')[1];
+                sdepart = mycg.GetDataReader("select sDepart from tb_branch where id=" + CStatic.uBranch.ToString()).Split('#')[1];
             }
             catch { }
-            if (!Regex.IsMatch(s, @"^\s*-?\d+(\s*,\s*-?\d+)*\s*$"))
+            if (!Regex.IsMatch(sdepart, @"^\s*-?\d+(\s*,\s*-?\d+)*\s*$"))
             {
-                s = "-1";
+                sdepart = "-1";
             }
-            ui_post.DataSource = mycg.GetTable("select id,title from tb_Department where id in(" + s + ") order by title");
+            ui_post.DataSource = mycg.GetTable("select id,title from tb_Department where id in(" + sdepart + ") order by title");
             ui_post.DisplayMember = "title";
             ui_post.ValueMember = "id";
         }
 
         private void btn_add_Click(object sender, EventArgs e)
         {
-            string t = CStatic.GetStr(ui_title.Text.ToString());
-            string p = CStatic.GetStr(ui_pwd.Text.ToString());
-            string u = CStatic.GetStr(ui_username.Text.ToString());
-            string c = CStatic.GetStr(ui_workcard.Text.ToString());
-            if (t.Length < 1)
+            string title = CStatic.GetStr(ui_title.Text.ToString());
+            string pwd = CStatic.GetStr(ui_pwd.Text.ToString());
+            string username = CStatic.GetStr(ui_username.Text.ToString());
+            string workcard = CStatic.GetStr(ui_workcard.Text.ToString());
+            if (title.Length < 1)
             {
                 MessageBox.Show("请填写登录名", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ui_title.Focus();
                 return;
             }
-            if (p.Length < 1)
+            if (pwd.Length < 1)
             {
                 MessageBox.Show("请填写密码", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ui_pwd.Focus();
                 return;
             }
-            if (c.Length < 1)
+            if (workcard.Length < 1)
             {
                 MessageBox.Show("请添加工号", "程序提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 ui_workcard.Focus();
@@ -65,7 +65,7 @@ namespace CALLEZO.dir_OA
             catch { }
             int isex = ui_isex2.Checked ? 2 : 1;
             string tel = CStatic.GetStr(ui_tel.Text.ToString());
-            string allList = t + "#" + p + "#" + u + "#" + c + "#" + ipost.ToString() + "#" + isex.ToString() + "#" + tel;
+            string allList = title + "#" + pwd + "#" + username + "#" + workcard + "#" + ipost.ToString() + "#" + isex.ToString() + "#" + tel;
             string result = myoa.re_workeradd(CStatic.uToken.ToString(), DES.EncryptDES(allList, "KEY_HERE"));
             if (result == "1")
             {
