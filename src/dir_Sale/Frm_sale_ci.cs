@@ -29,13 +29,13 @@ namespace CALLEZO.dir_Sale
             catch { }
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                 {
                     ui_key.Text = "";
                     if (_uistr.Length > 2)
                     {
                         //标记当前卡
-                        ui_key.Tag = _uistr.ToString();
+                        ui_key.Tag = _uistr;
                         //读取会员卡资料
                         string _key = d_code.CStatic.sBranch + "#" + _uistr;
                         string _uexre = "aaa";
@@ -49,9 +49,9 @@ namespace CALLEZO.dir_Sale
                         string _sdm = "";
                         string _sphone = "";
                         string _stitle = "";
-                        float _ifloat = (float)0.0;//折扣
-                        float _istart = (float)0.0;
-                        float _iqk = (float)0.0;
+                        float _ifloat = 0f;//折扣
+                        float _istart = 0f;
+                        float _iqk = 0f;
 
                         string[] _uary = _uexre.Split('#');
                         try { _iret = d_code.CStatic.GetInt(_uary[1]); }
@@ -182,7 +182,6 @@ namespace CALLEZO.dir_Sale
         #region 清空信
         private void _cls()
         {
-            string _ukey = d_code.CStatic.GetLong(DateTime.Now.ToString("ddHHmmss")).ToString();
             lbl_username.Text = "普通客户";
             lbl_username.Tag = "";
             lbl_zk.Text = "10";
@@ -192,7 +191,7 @@ namespace CALLEZO.dir_Sale
             {
                 dgva.DataBindings.Clear();
                 dgva.Columns.Clear();
-                dgva.DataSource = null; ;
+                dgva.DataSource = null;
             }
             catch { }
         }

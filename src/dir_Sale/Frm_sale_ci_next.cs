@@ -28,8 +28,8 @@ namespace CALLEZO.dir_Sale
             _title = _project1;
 
 
-            DataTable MS = d_code.CStatic.b_worker.Copy();
-            ui_worker.DataSource = MS;
+            DataTable dt_worker = d_code.CStatic.b_worker.Copy();
+            ui_worker.DataSource = dt_worker;
             ui_worker.DisplayMember = "b";
             ui_worker.ValueMember = "id";
             ui_worker.SelectedValue = "0";
@@ -97,12 +97,11 @@ namespace CALLEZO.dir_Sale
 
                 //处理打印..
                 string mysql = "select cont from mb_prt where id=5";
-                d_code.CGlobal mycg = new d_code.CGlobal();
-                string[] testcs = mycg.GetDataReader(mysql).Split('#');
+                string[] prt_row = mycg.GetDataReader(mysql).Split('#');
                 string s1 = "";
                 try
                 {
-                    s1 = testcs[1];
+                    s1 = prt_row[1];
                 }
                 catch { }
                 s1 = s1.Replace("{店名称}", d_code.CStatic.Companytitle);
@@ -113,28 +112,28 @@ namespace CALLEZO.dir_Sale
                 s1 = s1.Replace("{剩课数}", _msg.ToString());
                  
                 string mysql1 = "select a.card,a.title,b.tel from member as a left join tb_branch as b on a.ibranch=b.id where a.id=" + _mid;
-                string[] testcs2 = mycg.GetDataReader(mysql1).Split('#');
+                string[] mem_row = mycg.GetDataReader(mysql1).Split('#');
                 try
                 {
-                    s1 = s1.Replace("{会员卡号}", testcs2[1]);
+                    s1 = s1.Replace("{会员卡号}", mem_row[1]);
                 }
                 catch { }
                 try
                 {
-                    s1 = s1.Replace("{姓名}", testcs2[2]);
+                    s1 = s1.Replace("{姓名}", mem_row[2]);
                 }
                 catch { }
 
                 string mysql2 = "select tel from tb_branch where id=" + d_code.CStatic.uBranch.ToString();
-                string[] testcs3 = mycg.GetDataReader(mysql2).Split('#');
-                string s3 = "";
+                string[] branch_row = mycg.GetDataReader(mysql2).Split('#');
+                string branch_tel = "";
                 try
                 {
-                    s3 = testcs3[1];
+                    branch_tel = branch_row[1];
                 }
                 catch { }
 
-                s1 = s1.Replace("{电话}", s3);
+                s1 = s1.Replace("{电话}", branch_tel);
 
                 ui_cont.Text = s1;
             }
@@ -160,8 +159,7 @@ namespace CALLEZO.dir_Sale
 
         private void pd_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            string s = "";
-            s = ui_cont.Text + "\r\n\r\n.";
+            string s = ui_cont.Text + "\r\n\r\n.";
 
             Font printFont = new Font("Courier New", 8);
  

@@ -107,8 +107,7 @@ namespace CALLEZO.dir_Sale
 
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
-            string strText = "";
-            strText = ui_cont.Text + "\r\n\r\n.";
+            string strText = ui_cont.Text + "\r\n\r\n.";
 
             Font printFont = new Font("Courier New", 8);
 

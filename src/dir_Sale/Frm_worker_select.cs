@@ -26,10 +26,10 @@ namespace CALLEZO.dir_Sale
             if (_ici == 0)
             {
                 _ici = 1;
-                string tszjg = "0";
+                string str_row = "0";
                 try
                 {
-                    tszjg = CStatic.GetStr(e.Result);
+                    str_row = CStatic.GetStr(e.Result);
                 }
                 catch { }
                 try
@@ -38,10 +38,9 @@ namespace CALLEZO.dir_Sale
                     dgv.DataSource = null;
                 }
                 catch { }
-                if (tszjg.Length > 3)
+                if (str_row.Length > 3)
                 {
-                    DataTable dt = new DataTable();
-                    dt = JsonConvert.DeserializeObject<System.Data.DataTable>(tszjg);
+                    DataTable dt = JsonConvert.DeserializeObject<System.Data.DataTable>(str_row);
                     dgv.DataSource = dt;
                     dgv.Columns["a"].HeaderText = "部门";
                     dgv.Columns["b"].HeaderText = "姓名";

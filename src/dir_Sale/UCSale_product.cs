@@ -45,7 +45,7 @@ namespace CALLEZO.dir_Sale
 
         private d_code.CGlobal mycg = new d_code.CGlobal();
 
-        private CALLEZO.ws_product.ws_prod myproj = new CALLEZO.ws_product.ws_prod();
+        private CALLEZO.ws_product.ws_prod myprod = new CALLEZO.ws_product.ws_prod();
 
         private int _getnum = 1;
 
@@ -110,71 +110,61 @@ namespace CALLEZO.dir_Sale
                 page = 1;
             }
             this._icib = 0;
-            this.myproj.get_product_IMCompleted -= new CALLEZO.ws_product.get_product_IMCompletedEventHandler(this.myproj_get_product_IMCompleted);
-            this.myproj.get_product_IMCompleted += new CALLEZO.ws_product.get_product_IMCompletedEventHandler(this.myproj_get_product_IMCompleted);
-            this.myproj.get_product_IMAsync(d_code.CStatic.uToken.ToString(), queryStr, page.ToString());
+            this.myprod.get_product_IMCompleted -= new CALLEZO.ws_product.get_product_IMCompletedEventHandler(this.myprod_get_product_IMCompleted);
+            this.myprod.get_product_IMCompleted += new CALLEZO.ws_product.get_product_IMCompletedEventHandler(this.myprod_get_product_IMCompleted);
+            this.myprod.get_product_IMAsync(d_code.CStatic.uToken.ToString(), queryStr, page.ToString());
         }
 
-        private void myproj_get_product_IMCompleted(object sender, CALLEZO.ws_product.get_product_IMCompletedEventArgs e)
+        private void myprod_get_product_IMCompleted(object sender, CALLEZO.ws_product.get_product_IMCompletedEventArgs e)
         {
             if (this._icib == 0)
             {
                 this._icib = 1;
-                string re = "0";
+                string str_row = "0";
                 try
                 {
-                    re = d_code.CStatic.GetStr(e.Result);
+                    str_row = d_code.CStatic.GetStr(e.Result);
                 }
                 catch
                 {
                 }
-                if (re.Length > 10)
+                if (str_row.Length > 10)
                 {
-                    string rejson = "";
-                    int ipc = 1;
-                    int ipa = 1;
-                    string[] reary = re.Split(new char[]
-                    {
-                        '#'
-                    });
+                    string str_list = "";
+                    int ici_pagecount = 1;
+                    int ici_count = 1;
+                    string[] strary = str_row.Split('#');
                     try
                     {
-                        rejson = reary[0];
+                        str_list = strary[0];
                     }
                     catch
                     {
                     }
                     try
                     {
-                        d_code.CStatic.GetInt(reary[1]);
+                        d_code.CStatic.GetInt(strary[1]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ipc = d_code.CStatic.GetInt(reary[2]);
+                        ici_pagecount = d_code.CStatic.GetInt(strary[2]);
                     }
                     catch
                     {
                     }
                     try
                     {
-                        ipa = d_code.CStatic.GetInt(reary[3]);
+                        ici_count = d_code.CStatic.GetInt(strary[3]);
                     }
                     catch
                     {
                     }
-                    try
+                    if (str_list.Length > 3)
                     {
-                        string text = reary[4];
-                    }
-                    catch
-                    {
-                    }
-                    if (rejson.Length > 3)
-                    {
-                        System.Data.DataTable dt = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(rejson);
+                        System.Data.DataTable dt = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(str_list);
                         this.dgv.Columns.Clear();
                         this.dgv.DataSource = dt;
                         this.dgv.Columns["a"].HeaderText = "类别";
@@ -183,18 +173,14 @@ namespace CALLEZO.dir_Sale
                         this.dgv.Columns["d"].HeaderText = "库存";
                         if (this._getnum == 1)
                         {
-                            this.lbl_count.Text = "共查到到记录：" + ipa.ToString();
+                            this.lbl_count.Text = "共查到到记录：" + ici_count.ToString();
                             System.Data.DataTable Dt_page = new System.Data.DataTable();
                             Dt_page.Columns.Add("ID", typeof(int));
                             Dt_page.Columns.Add("Title", typeof(string));
-                            for (int ipt = 1; ipt <= ipc; ipt++)
+                            for (int ipt = 1; ipt <= ici_pagecount; ipt++)
                             {
-                                string ss = "第 " + ipt.ToString() + " 页";
-                                Dt_page.Rows.Add(new object[]
-                                {
-                                    ipt,
-                                    ss
-                                });
+                                string s_t = "第 " + ipt.ToString() + " 页";
+                                Dt_page.Rows.Add(ipt, s_t);
                             }
                             this.index_page.DataSource = Dt_page;
                             this.index_page.DisplayMember = "title";
