@@ -78,6 +78,7 @@ namespace CALLEZO.dir_Card
             catch { }
             if (_i == 0) { _i = 1; }
             _icib = 0;
+            mymem.get_time_listCompleted -= new ws_mem.get_time_listCompletedEventHandler(mymem_get_time_listCompleted);
             mymem.get_time_listCompleted += new ws_mem.get_time_listCompletedEventHandler(mymem_get_time_listCompleted);
             mymem.get_time_listAsync(CStatic.uToken.ToString(), DES.EncryptDES(sb, "KEY_HERE"), _i.ToString());
         }
